@@ -1,0 +1,80 @@
+using System.Linq;
+using Solribex.Infrastructure.DependencyInversion;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builder
+{
+    internal sealed partial class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder
+    {
+        public ResponseMessageAdaptersContainerBuilder() : base(GetRegistrations(), validateScopes: true) { }
+
+        private static System.Collections.Generic.IEnumerable<ContainerRegistration> GetRegistrations() =>
+            GetAplicativosRegistrations()
+            .Concat(GetAtividadesRegistrations())
+            .Concat(GetFrotasAtividadeRegistrations())
+            .Concat(GetImplementosRegistrations())
+            .Concat(GetImplementosOperacaoRegistrations())
+            .Concat(GetOperacoesRegistrations())
+            .Concat(GetReceitasOperacaoRegistrations())
+            .Concat(GetTiposAtividadeRegistrations())
+            .Concat(GetTiposImplementoRegistrations())
+            .Concat(GetTiposImplementoAtividadeRegistrations())
+
+            .Concat(GetChecklistsImplementoRegistrations())
+            .Concat(GetChecklistsVeiculoRegistrations())
+            .Concat(GetItensChecklistImplementoRegistrations())
+            .Concat(GetItensChecklistVeiculoRegistrations())
+
+            .Concat(GetConfiguracoesOperacaoRegistrations())
+            .Concat(GetControladoresRegistrations())
+            .Concat(GetProdutosAplicacaoRegistrations())
+            .Concat(GetSecoesControladorRegistrations())
+            .Concat(GetSecoesProdutoAplicacaoRegistrations())
+            .Concat(GetSensoresConfiguracaoOperacaoRegistrations())
+            .Concat(GetSensoresControladorRegistrations())
+            .Concat(GetSensoresProdutoAplicacaoRegistrations())
+            .Concat(GetSensoresSecaoProdutoAplicacaoRegistrations())
+
+            .Concat(GetContratosEstrategicosRegistrations())
+            .Concat(GetContratosOperacionaisRegistrations())
+            .Concat(GetContratosTaticosRegistrations())
+            .Concat(GetReceitasContratoOperacionalRegistrations())
+            .Concat(GetEmpresasRegistrations())
+            .Concat(GetFrentesTrabalhoRegistrations())
+            .Concat(GetTurnosRegistrations())
+
+            .Concat(GetEventosAlarmeRegistrations())
+            .Concat(GetEventosGastoRegistrations())
+            .Concat(GetEventosManutencaoRegistrations())
+            .Concat(GetEventosOcupacaoRegistrations())
+            .Concat(GetEventosSensorRegistrations())
+            .Concat(GetTiposEventoAlarmeRegistrations())
+            .Concat(GetTiposEventoGastoRegistrations())
+            .Concat(GetTiposEventoManutencaoRegistrations())
+            .Concat(GetTiposEventoOcupacaoRegistrations())
+            .Concat(GetTiposEventoSensorRegistrations())
+
+            .Concat(GetBlocosRegistrations())
+            .Concat(GetFazendasRegistrations())
+            .Concat(GetTalhoesRegistrations())
+            .Concat(GetMissoesRegistrations())
+            .Concat(GetReceitasMissaoRegistrations())
+            .Concat(GetPessoasRegistrations())
+
+            .Concat(GetFrentesTrabalhoMicroPlanejamentoRegistrations())
+            .Concat(GetFrentesTrabalhoOrdemServicoRegistrations())
+            .Concat(GetFrentesTrabalhoPlanejamentoRegistrations())
+            .Concat(GetMicroPlanejamentosRegistrations())
+            .Concat(GetMotoristasRegistrations())
+            .Concat(GetOrdensServicoRegistrations())
+            .Concat(GetPlanejamentosRegistrations())
+
+            .Concat(GetCategoriasProdutoRegistrations())
+            .Concat(GetProdutosRegistrations())
+            .Concat(GetReceitasRegistrations())
+            .Concat(GetTiposProdutoRegistrations())
+
+            .Concat(GetDispositivosRegistrations())
+            .Concat(GetFrotasRegistrations())
+            .Concat(GetVeiculosRegistrations());
+    }
+}

@@ -1,0 +1,29 @@
+using System.Threading.Tasks;
+using System.Threading;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsImplemento.Dados;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsImplemento;
+using static Solribex.Dominio.Infraestrutura.BancoDados.AdaptadorPaginacao;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ItensChecklistImplemento
+{
+    internal sealed class ConsultaContarNumeroItensChecklistImplemento : QueryHandler<ContarNumeroItensChecklistImplemento, long>
+    {
+        private readonly RepositoryQuery<Void, long> countQuery;
+
+        public ConsultaContarNumeroItensChecklistImplemento(CountAllFactory<ItemChecklistImplemento> countAllFactory)
+        {
+            countQuery = countAllFactory
+                .Create();
+        }
+
+        public Task<long> Handle(ContarNumeroItensChecklistImplemento request, CancellationToken cancellationToken) =>
+            countQuery
+                .Execute(cancellationToken);
+    }
+}

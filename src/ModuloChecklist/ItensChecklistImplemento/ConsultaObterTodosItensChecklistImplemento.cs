@@ -1,0 +1,30 @@
+using System.Threading.Tasks;
+using System.Threading;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsImplemento.Dados;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsImplemento;
+using static Solribex.Dominio.Infraestrutura.BancoDados.AdaptadorPaginacao;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ItensChecklistImplemento
+{
+    internal sealed class ConsultaObterTodosItensChecklistImplemento : QueryHandler<ObterTodosItensChecklistImplemento, PaginaResultado<ItemChecklistImplemento>>
+    {
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<ItemChecklistImplemento>> findQuery;
+
+        public ConsultaObterTodosItensChecklistImplemento(FindAllJoinedFactory<ItemChecklistImplemento> findAllFactory)
+        {
+            findQuery = findAllFactory
+                .Create()
+                .ConverteParaPaginacao();
+        }
+
+        public Task<PaginaResultado<ItemChecklistImplemento>> Handle(ObterTodosItensChecklistImplemento request, CancellationToken cancellationToken) =>
+            findQuery
+                .Execute(request, cancellationToken);
+    }
+}

@@ -1,0 +1,24 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados;
+using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao.Controladores;
+using Solribex.Infrastructure.Database.DataTransfer;
+using Solribex.Infrastructure.Database.Sql;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao.SecoesControlador
+{
+    internal sealed class ControladorSecaoControladorDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados.ControladorSecaoControlador>
+    {
+        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller_section", "controller");
+
+        private readonly SecaoProdutoAplicacaoControladorDatabaseAdapter secaoProdutoAplicacaoAdapter;
+
+        public ControladorSecaoControladorDatabaseAdapter(SecaoProdutoAplicacaoControladorDatabaseAdapter secaoProdutoAplicacaoAdapter)
+        {
+            this.secaoProdutoAplicacaoAdapter = secaoProdutoAplicacaoAdapter;
+        }
+
+        public ControladorSecaoControlador FromDataReader(MappedDbDataReader reader)
+        {
+            return new ControladorSecaoControlador(secaoProdutoAplicacaoAdapter.FromDataReader(reader), reader.GetInt32(TableAlias, "idoperationconfiguration"));
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados;
+using Solribex.Domain.Application.Messaging;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTaticos
+{
+    internal sealed class ConsultaObterSomaReferenciasContratoTatico : QueryHandler<Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.ObterSomaReferenciasContratoTatico, SomaReferenciasContratoTatico>
+    {
+        public Task<SomaReferenciasContratoTatico> Handle(Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.ObterSomaReferenciasContratoTatico request, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(new SomaReferenciasContratoTatico(request.IdentidadeMicroPlanejamento, request.IdentidadeAtividade));
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados;
+using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosOperacionais;
+using Solribex.Infrastructure.Database.DataTransfer;
+using Solribex.Infrastructure.Database.Sql;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
+{
+    internal sealed class ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional>
+    {
+        private static readonly string TableAlias = TableAliasing.GetTableAlias("operationalcontract","recipe_operationalcontract");
+        
+        private readonly OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter;
+        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter;
+
+        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter)
+        {
+            this.operacaoAdapter = operacaoAdapter;
+            this.ordermServicoAdapter = ordermServicoAdapter;
+        }
+
+        public Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
+        {
+            return new Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional(
+                operacaoAdapter.FromDataReader(reader),
+                ordermServicoAdapter.FromDataReader(reader),
+                reader.GetString(TableAlias, "name"));
+        }
+    }
+}

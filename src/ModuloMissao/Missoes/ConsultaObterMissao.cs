@@ -1,0 +1,28 @@
+using System.Threading;
+using System.Threading.Tasks;
+
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloMissao.Missoes;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloMissao.Missoes.Dados;
+
+using Solribex.Domain.Application.Messaging;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.Missoes
+{
+    internal sealed class ConsultaObterMissao : QueryHandler<ObterMissao, Missao>
+    {
+        public ConsultaObterMissao(FindOneJoinedFactory<Missao, IdentidadeMissao> findOneFactory)
+        {
+            findOneQuery = findOneFactory.Create();
+        }
+
+        public async Task<Missao> Handle(ObterMissao request, CancellationToken cancellationToken)
+        {
+            var identidade = new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao);
+            return await findOneQuery.Execute(identidade, null, cancellationToken).NoSync();
+        }
+
+        private readonly RepositoryQuery<IdentidadeMissao, Missao> findOneQuery;
+    }
+}

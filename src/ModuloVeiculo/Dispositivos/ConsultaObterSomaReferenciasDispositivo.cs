@@ -1,0 +1,27 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Dispositivos;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Dispositivos.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Domain.Application.Pipeline.Validation;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+using Solribex.Infrastructure.Database.Transaction;
+using Solribex.Infrastructure.Database.Transaction.Log;
+using Solribex.Infrastructure.Logging;
+using Solribex.Infrastructure.MessageBus;
+using Solribex.Infrastructure.Monitoring;
+using Solribex.Infrastructure.Security;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloVeiculo.Dispositivos
+{
+    internal sealed class ConsultaObterSomaReferenciasDispositivo
+        : QueryHandler<ObterSomaReferenciasDispositivo, SomaReferenciasDispositivo>
+    {
+        public Task<SomaReferenciasDispositivo> Handle(ObterSomaReferenciasDispositivo request,
+            CancellationToken cancellationToken)
+        {
+            return Task.FromResult(new SomaReferenciasDispositivo(request.Identidade));
+        }
+    }
+}
