@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.CategoriasProduto.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.CategoriasProduto
+{
+    public sealed class ObterSomaReferenciasCategoriaProduto : IRequest<SomaReferenciasCategoriaProduto>
+    {
+        public int Identidade { get; set; }
+    }
+}

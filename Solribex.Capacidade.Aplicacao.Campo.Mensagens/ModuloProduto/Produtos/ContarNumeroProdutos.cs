@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos
+{
+    public sealed class ContarNumeroProdutos : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto
+{
+    public sealed class ContarNumeroTiposProduto : IRequest<long>
+    {
+    }
+}
