@@ -2,11 +2,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Dados;
-using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Modelo;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosOperacionais;
-using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloOperacao.Operacoes;
-using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloOperacao.OrdensServico;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
@@ -25,8 +22,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosOp
         public async Task<ContratoOperacional> Handle(ObterContratoOperacional request, CancellationToken cancellationToken)
         {
             return await findOneQuery.Execute(new IdentidadeContratoOperacional(
-                identidadeOrdemServico: request.IdentidadeOrdemServico,
-                identidadeOperacao: request.IdentidadeOperacao),
+                ordemServico: request.IdentidadeOrdemServico,
+                operacao: request.IdentidadeOperacao),
                 cancellationToken: cancellationToken).NoSync();
         }
     }

@@ -20,8 +20,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosOp
         public Task<SomaReferenciasContratoOperacional> Handle(ObterSomaReferenciasContratoOperacional request, CancellationToken cancellationToken)
         {
             return calcularReferenciasQuery.Execute(new IdentidadeContratoOperacional(
-                identidadeOrdemServico: request.IdentidadeOrdemServico,
-                identidadeOperacao: request.IdentidadeOperacao), cancellationToken);
+                ordemServico: request.IdentidadeOrdemServico,
+                operacao: request.IdentidadeOperacao), cancellationToken);
         }
     }
 }

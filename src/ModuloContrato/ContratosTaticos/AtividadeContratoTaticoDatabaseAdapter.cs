@@ -1,7 +1,3 @@
-using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAplicacaoMassa.ModelosAplicacaoMassa.Dados;
-using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAplicacaoMassa.ModelosAplicacaoMassa;
-using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloDosagem.ModelosDosagem.Dados;
-using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloDosagem.ModelosDosagem;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas.Dados;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas;
 using Solribex.Infrastructure.Database.DataTransfer;

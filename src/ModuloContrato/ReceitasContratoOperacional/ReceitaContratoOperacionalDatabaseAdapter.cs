@@ -1,5 +1,4 @@
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados;
-using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAplicacao.Receitas;
 using Solribex.Infrastructure.Database.DataTransfer;
 using System.Collections.Generic;
 
