@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Yields exactly three registrations in the order written, so a consumer that iterates it
         /// gets these entries and no others.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> Aplicativos()
+        private static IEnumerable<ContainerRegistration> GetAplicativosRegistrations()
         {
             // Only the type argument is given, with no instance or factory, so how the adapter is
             // constructed is left to CreateSingleton and the container.
@@ -44,7 +44,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// the TipoAtividadeDatabaseAdapter registered in TiposAtividade, so each is registered in
         /// its own method.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> Atividades()
+        private static IEnumerable<ContainerRegistration> GetAtividadesRegistrations()
         {
             yield return CreateSingleton<AplicativoAtividadeDatabaseAdapter>();
             yield return CreateSingleton<AtividadeDatabaseAdapter>();
@@ -60,7 +60,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Yields four registrations. Like every group here, it pairs its main adapter with a
         /// SomaReferencias adapter of its own.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> FrotasAtividade()
+        private static IEnumerable<ContainerRegistration> GetFrotasAtividadeRegistrations()
         {
             yield return CreateSingleton<AtividadeFrotaAtividadeDatabaseAdapter>();
             yield return CreateSingleton<FrotaAtividadeDatabaseAdapter>();
@@ -75,7 +75,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Yields five registrations, including EmpresaImplementoDatabaseAdapter, the only Empresa
         /// adapter registered in this class.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> Implementos()
+        private static IEnumerable<ContainerRegistration> GetImplementosRegistrations()
         {
             yield return CreateSingleton<EmpresaImplementoDatabaseAdapter>();
             yield return CreateSingleton<ImplementoDatabaseAdapter>();
@@ -91,7 +91,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Yields four registrations whose types are imported by the ImplementosOperacao using
         /// directive, so removing that directive would stop this method compiling.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> ImplementosOperacao()
+        private static IEnumerable<ContainerRegistration> GetImplementosOperacaoRegistrations()
         {
             yield return CreateSingleton<ImplementoImplementoOperacaoDatabaseAdapter>();
             yield return CreateSingleton<ImplementoOperacaoDatabaseAdapter>();
@@ -105,7 +105,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// <summary>
         /// Yields four registrations for the Operacoes module.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> Operacoes()
+        private static IEnumerable<ContainerRegistration> GetOperacoesRegistrations()
         {
             yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
             yield return CreateSingleton<NomeOperacaoDatabaseAdapter>();
@@ -119,7 +119,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// <summary>
         /// Yields four registrations for the ReceitasOperacao module.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> ReceitasOperacao()
+        private static IEnumerable<ContainerRegistration> GetReceitasOperacaoRegistrations()
         {
             yield return CreateSingleton<OperacaoReceitaOperacaoDatabaseAdapter>();
             yield return CreateSingleton<ReceitaOperacaoDatabaseAdapter>();
@@ -133,7 +133,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// <summary>
         /// Yields three registrations, the smallest group together with Aplicativos.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> TiposAtividade()
+        private static IEnumerable<ContainerRegistration> GetTiposAtividadeRegistrations()
         {
             yield return CreateSingleton<NomeTipoAtividadeDatabaseAdapter>();
             yield return CreateSingleton<SomaReferenciasTipoAtividadeDatabaseAdapter>();

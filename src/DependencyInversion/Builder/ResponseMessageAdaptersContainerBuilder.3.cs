@@ -26,9 +26,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Yields three registrations for implement checklists; unlike most lists below it has no
         /// adapter linking to another entity, so it is one entry shorter.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ChecklistImplementoRegistrations
+        private static IEnumerable<ContainerRegistration> GetChecklistsImplementoRegistrations()
         {
-            get
             {
                 // Each yield suspends the iterator, so the next CreateSingleton call runs only
                 // when the caller asks for the following element; a caller that stops early never
@@ -43,9 +42,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Keeps the same three-entry shape as the implement checklist list, with vehicle types in
         /// place of implement types.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ChecklistVeiculoRegistrations
+        private static IEnumerable<ContainerRegistration> GetChecklistsVeiculoRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ChecklistVeiculoDatabaseAdapter>();
                 yield return CreateSingleton<NomeChecklistVeiculoDatabaseAdapter>();
@@ -57,9 +55,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// The adapter pairing implement checklists with their items sorts first by name, ahead of
         /// the item's own adapter.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ItemChecklistImplementoRegistrations
+        private static IEnumerable<ContainerRegistration> GetItensChecklistImplementoRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ChecklistImplementoItemChecklistImplementoDatabaseAdapter>();
                 yield return CreateSingleton<ItemChecklistImplementoDatabaseAdapter>();
@@ -72,9 +69,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Vehicle counterpart of the implement item list, with the same four entries in the same
         /// alphabetical order.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ItemChecklistVeiculoRegistrations
+        private static IEnumerable<ContainerRegistration> GetItensChecklistVeiculoRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter>();
                 yield return CreateSingleton<ItemChecklistVeiculoDatabaseAdapter>();
@@ -87,9 +83,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// The plain TipoImplementoDatabaseAdapter comes last here, which shows the ordering is by
         /// name and not main-adapter-first.
         /// </summary>
-        private IEnumerable<ContainerRegistration> TipoImplementoRegistrations
+        private static IEnumerable<ContainerRegistration> GetTiposImplementoRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ChecklistImplementoTipoImplementoDatabaseAdapter>();
                 yield return CreateSingleton<NomeTipoImplementoDatabaseAdapter>();
@@ -102,9 +97,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// This group has no Nome adapter: apart from the reference-sum and main adapters, its
         /// entries pair activities and implement types.
         /// </summary>
-        private IEnumerable<ContainerRegistration> TipoImplementoAtividadeRegistrations
+        private static IEnumerable<ContainerRegistration> GetTiposImplementoAtividadeRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<AtividadeTipoImplementoAtividadeDatabaseAdapter>();
                 yield return CreateSingleton<SomaReferenciasTipoImplementoAtividadeDatabaseAdapter>();
@@ -117,9 +111,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Includes an adapter pairing operations with their settings besides the name,
         /// reference-sum and main adapters.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ConfiguracaoOperacaoRegistrations
+        private static IEnumerable<ContainerRegistration> GetConfiguracoesOperacaoRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ConfiguracaoOperacaoDatabaseAdapter>();
                 yield return CreateSingleton<NomeConfiguracaoOperacaoDatabaseAdapter>();
@@ -132,9 +125,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// The controller list also registers an adapter relating application-product sections to
         /// controllers.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ControladorRegistrations
+        private static IEnumerable<ContainerRegistration> GetControladoresRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ControladorDatabaseAdapter>();
                 yield return CreateSingleton<NomeControladorDatabaseAdapter>();
@@ -147,9 +139,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Although the property name joins two areas, the main, name and reference-sum adapters it
         /// yields are those of application products.
         /// </summary>
-        private IEnumerable<ContainerRegistration> ConfiguracaoOperacaoProdutoAplicacaoRegistrations
+        private static IEnumerable<ContainerRegistration> GetProdutosAplicacaoRegistrations()
         {
-            get
             {
                 yield return CreateSingleton<ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter>();
                 yield return CreateSingleton<NomeProdutoAplicacaoDatabaseAdapter>();

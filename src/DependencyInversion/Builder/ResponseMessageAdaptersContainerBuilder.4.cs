@@ -25,7 +25,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// result a second time runs every CreateSingleton call again, so a consumer that walks the
         /// sequence twice asks for each registration twice.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> SecoesControladorAdapters()
+        private static IEnumerable<ContainerRegistration> GetSecoesControladorRegistrations()
         {
             yield return CreateSingleton<ControladorSecaoControladorDatabaseAdapter>();
             yield return CreateSingleton<NomeSecaoControladorDatabaseAdapter>();
@@ -37,7 +37,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Same four-entry shape as the controller-section group, with the application-product
         /// adapter in the controller's place.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> SecoesProdutoAplicacaoAdapters()
+        private static IEnumerable<ContainerRegistration> GetSecoesProdutoAplicacaoRegistrations()
         {
             yield return CreateSingleton<NomeSecaoProdutoAplicacaoDatabaseAdapter>();
             yield return CreateSingleton<ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter>();
@@ -49,7 +49,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Sensor groups yield five entries rather than four, because they add an adapter for
         /// sensor events beside the owner, name, sensor and reference-sum adapters.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> SensoresConfiguracaoOperacaoAdapters()
+        private static IEnumerable<ContainerRegistration> GetSensoresConfiguracaoOperacaoRegistrations()
         {
             yield return CreateSingleton<ConfiguracaoOperacaoSensorConfiguracaoOperacaoDatabaseAdapter>();
             yield return CreateSingleton<EventoSensorSensorConfiguracaoOperacaoDatabaseAdapter>();
@@ -62,7 +62,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Mirrors the operation-configuration sensor group entry for entry, with the controller as
         /// the owning side.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> SensoresControladorAdapters()
+        private static IEnumerable<ContainerRegistration> GetSensoresControladorRegistrations()
         {
             yield return CreateSingleton<ControladorSensorControladorDatabaseAdapter>();
             yield return CreateSingleton<EventoSensorSensorControladorDatabaseAdapter>();
@@ -74,7 +74,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// <summary>
         /// Again five sensor entries, here owned by the application product.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> SensoresProdutoAplicacaoAdapters()
+        private static IEnumerable<ContainerRegistration> GetSensoresProdutoAplicacaoRegistrations()
         {
             yield return CreateSingleton<EventoSensorSensorProdutoAplicacaoDatabaseAdapter>();
             yield return CreateSingleton<NomeSensorProdutoAplicacaoDatabaseAdapter>();
@@ -87,7 +87,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// The last sensor group is owned by the application-product section, so an adapter type's
         /// owner part repeats the section name in full.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> SensoresSecaoProdutoAplicacaoAdapters()
+        private static IEnumerable<ContainerRegistration> GetSensoresSecaoProdutoAplicacaoRegistrations()
         {
             yield return CreateSingleton<EventoSensorSensorSecaoProdutoAplicacaoDatabaseAdapter>();
             yield return CreateSingleton<NomeSensorSecaoProdutoAplicacaoDatabaseAdapter>();
@@ -100,7 +100,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// The contract group also yields five entries, with planning and activity-type adapters in
         /// place of the sensor event adapter.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> ContratosEstrategicosAdapters()
+        private static IEnumerable<ContainerRegistration> GetContratosEstrategicosRegistrations()
         {
             yield return CreateSingleton<ContratoEstrategicoDatabaseAdapter>();
             yield return CreateSingleton<NomeContratoEstrategicoDatabaseAdapter>();

@@ -1,7 +1,7 @@
 /*
  * Builds the query-side adapter registrations for one container by joining nine small iterator
  * groups into one sequence. There is one group per event, event-type or block area.
- * Registrations() is the only entry point the base builder overrides through, and it only chains
+ * Registrations(), which the main part calls, only chains
  * the groups with Concat. Each group is a static iterator that yields one CreateSingleton
  * registration per adapter type. No fields or shared state exist, so the yielded
  * ContainerRegistration values are the class's whole output.
@@ -27,14 +27,14 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
     /// Sealed and internal, so the nine groups below are the only registrations this builder can
     /// contribute.
     /// </summary>
-    internal sealed class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder
+    internal sealed partial class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder
     {
         /// <summary>
         /// The result is lazy, since both Concat and the yield-based groups run only when
         /// enumerated. No CreateSingleton call happens until the base builder walks this sequence,
         /// and each further enumeration runs every group again.
         /// </summary>
-        protected override IEnumerable<ContainerRegistration> Registrations()
+        private static IEnumerable<ContainerRegistration> Registrations()
         {
             // The sequence comes out in the written order: the four block adapters first, then the
             // event groups, then the type groups, fifteen registrations after the blocks. A new

@@ -1,7 +1,7 @@
 /*
  * Produces one container registration for each database adapter of the field-query modules, and
  * each registration is made by the statically imported CreateSingleton. The registrations come
- * from a single iterator override of ImmutableContainerBuilder. They are grouped by the module
+ * from a single static iterator that the main part calls. They are grouped by the module
  * namespaces imported above, and each group lists its types in alphabetical order. The class holds
  * no state, so adding an adapter only takes one more yield line in its module's group.
  */
@@ -23,14 +23,14 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
 	/// Because it is internal and sealed, the builder can only be reached from inside this assembly
 	/// and cannot be extended.
 	/// </summary>
-	internal sealed class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder {
+	internal sealed partial class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder {
 	
 		/// <summary>
 		/// As an iterator, this method runs lazily: CreateSingleton is not called until the
 		/// sequence is enumerated, and each enumeration calls it again and yields new registration
 		/// objects.
 		/// </summary>
-		public override IEnumerable<ContainerRegistration> ImmutableRegistrations() {
+		private static IEnumerable<ContainerRegistration> ImmutableRegistrations() {
 			// Each module group, here the farm one, registers its main adapter, a SomaReferencias
 			// adapter and further adapters whose names are prefixed to the module's type name.
 			yield return CreateSingleton<EmpresaFazendaDatabaseAdapter>();

@@ -1,7 +1,7 @@
 /*
  * Yields one registration per query database adapter, grouped into blocks that follow the order of
- * the imported module namespaces. The single override is the whole contract with the base builder:
- * the base class consumes the returned sequence, and each adapter type appears exactly once in it.
+ * the imported module namespaces. The single iterator is the whole contract with the main part:
+ * the main part concatenates the returned sequence, and each adapter type appears exactly once in it.
  */
 using System.Collections.Generic;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.MicroPlanejamentos;
@@ -21,14 +21,14 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
     /// Sealed and internal, so this list can only change here and is reachable only from inside
     /// this assembly.
     /// </summary>
-    internal sealed class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder
+    internal sealed partial class ResponseMessageAdaptersContainerBuilder : ImmutableContainerBuilder
     {
         /// <summary>
         /// As an iterator, the body runs only when the sequence is enumerated, and runs again,
         /// calling CreateSingleton anew, on every enumeration. Merely calling the method creates
         /// nothing.
         /// </summary>
-        protected override IEnumerable<ContainerRegistration> GetRegistrations()
+        private static IEnumerable<ContainerRegistration> GetPlanejamentosProdutosDispositivosRegistrations()
         {
             // Each block matches one using directive, in the same order, with adapters sorted
             // alphabetically inside it. A new adapter needs one yield in its module's block.

@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// can only be enumerated from within this partial class.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> ContratosOperacionais_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetContratosOperacionaisRegistrations()
         {
             // Each yield suspends the iterator, so a caller that stops enumerating early leaves
             // the remaining adapters of this group without a CreateSingleton call.
@@ -43,7 +43,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// operational-contract group plus activity and micro-planning adapters.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> ContratosTaticos_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetContratosTaticosRegistrations()
         {
             yield return CreateSingleton<AtividadeContratoTaticoDatabaseAdapter>();
             yield return CreateSingleton<ContratoTaticoDatabaseAdapter>();
@@ -57,7 +57,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// ReceitaReceita is the adapter's type name as declared.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> ReceitasContratoOperacional_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetReceitasContratoOperacionalRegistrations()
         {
             yield return CreateSingleton<ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter>();
             yield return CreateSingleton<ReceitaContratoOperacionalDatabaseAdapter>();
@@ -70,7 +70,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// its reference sums.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> Empresas_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetEmpresasRegistrations()
         {
             yield return CreateSingleton<EmpresaDatabaseAdapter>();
             yield return CreateSingleton<NomeEmpresaDatabaseAdapter>();
@@ -81,7 +81,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Work fronts follow the same three-adapter pattern as companies.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> FrentesTrabalho_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoRegistrations()
         {
             yield return CreateSingleton<FrenteTrabalhoDatabaseAdapter>();
             yield return CreateSingleton<NomeFrenteTrabalhoDatabaseAdapter>();
@@ -92,7 +92,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// Shifts add a company adapter to the three-adapter pattern, giving four registrations.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> Turnos_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetTurnosRegistrations()
         {
             yield return CreateSingleton<EmpresaTurnoDatabaseAdapter>();
             yield return CreateSingleton<NomeTurnoDatabaseAdapter>();
@@ -105,7 +105,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// registrations.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> EventosAlarme_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetEventosAlarmeRegistrations()
         {
             yield return CreateSingleton<EventoAlarmeDatabaseAdapter>();
             yield return CreateSingleton<NomeEventoAlarmeDatabaseAdapter>();
@@ -118,7 +118,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// the base three.
         /// </summary>
         [DebuggerStepThrough]
-        private IEnumerable<ContainerRegistration> EventosGasto_ResponseMessageAdapterServices()
+        private static IEnumerable<ContainerRegistration> GetEventosGastoRegistrations()
         {
             yield return CreateSingleton<EventoGastoDatabaseAdapter>();
             yield return CreateSingleton<NomeEventoGastoDatabaseAdapter>();

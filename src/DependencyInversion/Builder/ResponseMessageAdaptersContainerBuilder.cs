@@ -44,36 +44,13 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
 
             .Concat(GetEventosAlarmeRegistrations())
             .Concat(GetEventosGastoRegistrations())
-            .Concat(GetEventosManutencaoRegistrations())
-            .Concat(GetEventosOcupacaoRegistrations())
-            .Concat(GetEventosSensorRegistrations())
-            .Concat(GetTiposEventoAlarmeRegistrations())
-            .Concat(GetTiposEventoGastoRegistrations())
-            .Concat(GetTiposEventoManutencaoRegistrations())
-            .Concat(GetTiposEventoOcupacaoRegistrations())
-            .Concat(GetTiposEventoSensorRegistrations())
+            .Concat(Registrations())
 
-            .Concat(GetBlocosRegistrations())
-            .Concat(GetFazendasRegistrations())
-            .Concat(GetTalhoesRegistrations())
-            .Concat(GetMissoesRegistrations())
-            .Concat(GetReceitasMissaoRegistrations())
-            .Concat(GetPessoasRegistrations())
+            .Concat(ImmutableRegistrations())
 
-            .Concat(GetFrentesTrabalhoMicroPlanejamentoRegistrations())
-            .Concat(GetFrentesTrabalhoOrdemServicoRegistrations())
-            .Concat(GetFrentesTrabalhoPlanejamentoRegistrations())
-            .Concat(GetMicroPlanejamentosRegistrations())
-            .Concat(GetMotoristasRegistrations())
-            .Concat(GetOrdensServicoRegistrations())
-            .Concat(GetPlanejamentosRegistrations())
+            .Concat(GetPlanejamentosProdutosDispositivosRegistrations())
 
-            .Concat(GetCategoriasProdutoRegistrations())
-            .Concat(GetProdutosRegistrations())
-            .Concat(GetReceitasRegistrations())
-            .Concat(GetTiposProdutoRegistrations())
 
-            .Concat(GetDispositivosRegistrations())
             .Concat(GetFrotasRegistrations())
             .Concat(GetVeiculosRegistrations());
     }
