@@ -1,0 +1,6 @@
+namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao
+{
+    public enum ClassificacaoTipoEventoOcupacao
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme
+{
+    public sealed class ContarNumeroEventosAlarme : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme
+{
+    public sealed class ObterSomaReferenciasEventoAlarme : IRequest<SomaReferenciasEventoAlarme>
+    {
+        public int Identidade { get; set; }
+    }
+}

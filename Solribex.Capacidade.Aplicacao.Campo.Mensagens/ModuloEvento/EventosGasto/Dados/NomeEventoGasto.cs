@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Dados
+{
+    public sealed record NomeEventoGasto(int Identidade, string Nome);
+}

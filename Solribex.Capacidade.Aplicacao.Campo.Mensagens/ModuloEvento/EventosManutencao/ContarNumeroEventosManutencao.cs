@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao
+{
+    public sealed class ContarNumeroEventosManutencao : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao
+{
+    public sealed class ObterEventoManutencao : IRequest<EventoManutencao>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosOcupacao.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosOcupacao
+{
+    public sealed class ObterTodosNomesEventosOcupacao : ObterPagina, IRequest<PaginaResultado<NomeEventoOcupacao>>
+    {
+    }
+}

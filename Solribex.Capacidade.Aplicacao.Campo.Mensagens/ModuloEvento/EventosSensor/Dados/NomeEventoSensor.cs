@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Dados
+{
+    public sealed record NomeEventoSensor(int Identidade, string Nome);
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoAlarme
+{
+    public sealed class ContarNumeroTiposEventoAlarme : IRequest<long>
+    {
+    }
+}

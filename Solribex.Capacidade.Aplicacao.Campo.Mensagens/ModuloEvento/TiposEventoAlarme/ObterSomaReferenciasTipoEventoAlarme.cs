@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoAlarme.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoAlarme
+{
+    public sealed class ObterSomaReferenciasTipoEventoAlarme : IRequest<SomaReferenciasTipoEventoAlarme>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto
+{
+    public sealed class ObterSomaReferenciasTipoEventoGasto : IRequest<SomaReferenciasTipoEventoGasto>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto
+{
+    public sealed class ObterTodasTiposEventoGasto : ObterPagina, IRequest<PaginaResultado<TipoEventoGasto>>
+    {
+    }
+}

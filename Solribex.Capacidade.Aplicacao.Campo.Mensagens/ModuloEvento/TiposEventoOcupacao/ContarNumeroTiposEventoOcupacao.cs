@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
+{
+    public sealed class ContarNumeroTiposEventoOcupacao : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
+{
+    public sealed class ObterTodasTiposEventoOcupacao : ObterPagina, IRequest<PaginaResultado<TipoEventoOcupacao>>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoSensor.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoSensor
+{
+    public sealed class ObterTodosNomesTiposEventoSensor : ObterPagina, IRequest<PaginaResultado<NomeTipoEventoSensor>>
+    {
+    }
+}
