@@ -38,14 +38,4 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosManute
                 value.Valor);
         }
     }
-
-    internal sealed class IdentidadeEventoManutencao
-    {
-        public IdentidadeEventoManutencao(int valor)
-        {
-            Valor = valor;
-        }
-
-        public int Valor { get; }
-    }
 }
