@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo
+{
+    public sealed class ObterTodosNomesChecklistsVeiculo : ObterPagina, IRequest<PaginaResultado<NomeChecklistVeiculo>>
+    {
+    }
+}

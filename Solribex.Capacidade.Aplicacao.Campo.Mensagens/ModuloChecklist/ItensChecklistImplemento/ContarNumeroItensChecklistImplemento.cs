@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento
+{
+    public sealed class ContarNumeroItensChecklistImplemento : IRequest<long>
+    {
+    }
+}

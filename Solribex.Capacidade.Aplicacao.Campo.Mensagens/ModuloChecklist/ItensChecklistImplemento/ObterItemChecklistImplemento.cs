@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento
+{
+    public sealed class ObterItemChecklistImplemento : IRequest<ItemChecklistImplemento>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento
+{
+    public sealed class ObterTodosItensChecklistImplemento : ObterPagina, IRequest<PaginaResultado<ItemChecklistImplemento>>
+    {
+    }
+}

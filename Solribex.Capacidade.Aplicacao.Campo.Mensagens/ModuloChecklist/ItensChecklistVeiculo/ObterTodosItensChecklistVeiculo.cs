@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo
+{
+    public sealed class ObterTodosItensChecklistVeiculo : ObterPagina, IRequest<PaginaResultado<ItemChecklistVeiculo>>
+    {
+    }
+}

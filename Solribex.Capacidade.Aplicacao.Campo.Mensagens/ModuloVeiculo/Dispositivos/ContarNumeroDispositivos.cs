@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Dispositivos
+{
+    public sealed class ContarNumeroDispositivos : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas
+{
+    public sealed class ObterFrota : IRequest<Frota>
+    {
+        public int Identidade { get; set; }
+    }
+}

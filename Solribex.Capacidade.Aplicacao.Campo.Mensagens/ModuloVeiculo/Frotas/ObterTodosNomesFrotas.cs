@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas
+{
+    public sealed class ObterTodosNomesFrotas : ObterPagina, IRequest<PaginaResultado<NomeFrota>>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Veiculos
+{
+    public sealed class ContarNumeroVeiculos : IRequest<long>
+    {
+    }
+}
