@@ -2,8 +2,6 @@ using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Expressions;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Queries;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using CountAllFactory = Solribex.Infrastructure.Database.RepositoryServicing.Factories.CountAllFactory<Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo>;
 using Solribex.Domain.Application.Messaging;

@@ -2,8 +2,6 @@ using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Expressions;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Queries;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using ObterMontadoraPorTokenFactory = Solribex.Infrastructure.Database.RepositoryServicing.Factories.FindOneFactory<Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo, Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsVeiculo.IdentidadeChecklistVeiculo>;
 using Solribex.Domain.Application.Messaging;

@@ -5,8 +5,6 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVe
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Domain.Infrastructure.Database.RepositoryServicing;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Expressions;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Queries;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using ObterSomaReferenciasFactory = Solribex.Domain.Infrastructure.Database.RepositoryServicing.Factories.CountDependentsFactory<Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo, Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsVeiculo.IdentidadeChecklistVeiculo, Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.SomaReferenciasChecklistVeiculo>;

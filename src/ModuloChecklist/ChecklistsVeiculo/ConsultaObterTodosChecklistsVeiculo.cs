@@ -5,8 +5,6 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVe
 using Solribex.Domain.Application.Messaging;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Dominio.Infraestrutura.BancoDados;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Expressions;
-using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Queries;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsVeiculo

@@ -3,15 +3,8 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas.Dados;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Domain.Application.Messaging;
-using Solribex.Domain.Application.Pipeline.Validation;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using Solribex.Infrastructure.Database.Transaction;
-using Solribex.Infrastructure.Database.Transaction.Log;
-using Solribex.Infrastructure.Logging;
-using Solribex.Infrastructure.MessageBus;
-using Solribex.Infrastructure.Monitoring;
-using Solribex.Infrastructure.Security;
 using System.Threading;
 using System.Threading.Tasks;
 
