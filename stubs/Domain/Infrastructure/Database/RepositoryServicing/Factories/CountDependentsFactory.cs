@@ -1,5 +1,5 @@
-// Stand-in for the company framework: for one row, its identity and, for each table that references it, the
-// number of rows there that do (count_<table>); null when there is no such row.
+// Stand-in for the company framework: for one row, its columns (identity and the identities it references) and, for
+// each table that references it, the number of rows there that do (count_<table>); null when there is no such row.
 using System.Linq;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.RepositoryServicing;
@@ -25,7 +25,7 @@ namespace Solribex.Domain.Infrastructure.Database.RepositoryServicing.Factories
         {
             var table = ModelMappings.TableOf<TModel>(container);
             return new RepositoryQuery<TIdentity, TResult>(async (identity, database, cancellationToken) =>
-                (await new TableQuery(table, table.Identity)
+                (await new TableQuery(table, table.Columns)
                     .CountDependents()
                     .Where(identityAdapter.ToDbParameters(identity))
                     .Read(database ?? this.database, resultAdapter.FromDataReader, null, cancellationToken)
