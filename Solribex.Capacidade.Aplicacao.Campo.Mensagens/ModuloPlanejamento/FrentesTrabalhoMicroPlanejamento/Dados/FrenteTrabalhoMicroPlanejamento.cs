@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento.Dados
+{
+    public sealed record FrenteTrabalhoMicroPlanejamento(FrenteTrabalhoFrenteTrabalhoMicroPlanejamento FrenteTrabalho, MicroPlanejamentoFrenteTrabalhoMicroPlanejamento MicroPlanejamento);
+}

@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento
+{
+    public sealed class ObterFrenteTrabalhoMicroPlanejamento : IRequest<FrenteTrabalhoMicroPlanejamento>
+    {
+        public int IdentidadeFrenteTrabalho { get; set; }
+        public int IdentidadeMicroPlanejamento { get; set; }
+    }
+}

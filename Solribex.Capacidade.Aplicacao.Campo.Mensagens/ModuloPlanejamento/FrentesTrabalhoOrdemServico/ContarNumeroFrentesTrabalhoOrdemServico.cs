@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoOrdemServico
+{
+    public sealed class ContarNumeroFrentesTrabalhoOrdemServico : IRequest<long>
+    {
+    }
+}

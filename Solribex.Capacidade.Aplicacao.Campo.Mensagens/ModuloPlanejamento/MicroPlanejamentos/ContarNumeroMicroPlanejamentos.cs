@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.MicroPlanejamentos
+{
+    public sealed class ContarNumeroMicroPlanejamentos : IRequest<long>
+    {
+    }
+}

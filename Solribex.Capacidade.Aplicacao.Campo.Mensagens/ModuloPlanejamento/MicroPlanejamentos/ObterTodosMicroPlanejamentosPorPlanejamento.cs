@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.MicroPlanejamentos.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.MicroPlanejamentos
+{
+    public sealed class ObterTodosMicroPlanejamentosPorPlanejamento : ObterPagina, IRequest<PaginaResultado<MicroPlanejamento>>
+    {
+        public int IdentidadePlanejamento { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.OrdensServico.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.OrdensServico
+{
+    public sealed class ObterTodasOrdensServicoPorMicroPlanejamento : ObterPagina, IRequest<PaginaResultado<OrdemServico>>
+    {
+        public int IdentidadeMicroPlanejamento { get; set; }
+    }
+}
