@@ -2,7 +2,6 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.OrdensSer
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.MicroPlanejamentos;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Sql;
-using static Solribex.Infrastructure.Database.DataTransfer.MappedDbDataReaderAliasingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.OrdensServico
 {

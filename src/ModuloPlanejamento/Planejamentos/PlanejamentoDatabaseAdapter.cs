@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Planejamentos.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
-using static Solribex.Infrastructure.Database.DataTransfer.MappedDbDataReaderAliasingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Planejamentos
 {
