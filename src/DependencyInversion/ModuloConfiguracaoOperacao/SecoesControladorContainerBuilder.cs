@@ -13,7 +13,7 @@ using Solribex.Domain.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.DependencyInversion;
 
-namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.ModuloConfiguracaoOperacao
+namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builder
 {
     sealed class SecoesControladorContainerBuilder : ImmutableContainerBuilder
     {

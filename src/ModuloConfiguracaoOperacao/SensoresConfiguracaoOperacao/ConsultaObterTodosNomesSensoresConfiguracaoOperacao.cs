@@ -5,7 +5,6 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.S
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao.Dados;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Dominio.Aplicacao.Consulta;
-using Solribex.Dominio.Aplicacao.Paginas;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;

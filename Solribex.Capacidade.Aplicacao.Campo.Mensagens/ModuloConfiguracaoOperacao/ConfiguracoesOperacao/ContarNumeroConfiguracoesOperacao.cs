@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao
+{
+    public sealed class ContarNumeroConfiguracoesOperacao : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores
+{
+    public sealed class ContarNumeroControladores : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados
+{
+    public sealed record ProdutoAplicacao(int Identidade, ConfiguracaoOperacaoProdutoAplicacao ConfiguracaoOperacao, string? Nome);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados
+{
+    public sealed record NomeSecaoControlador(int Identidade, string Nome);
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador
+{
+    public sealed class ObterSomaReferenciasSecaoControlador : IRequest<SomaReferenciasSecaoControlador>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao
+{
+    public sealed class ContarNumeroSecoesProdutoAplicacao : IRequest<long>
+    {
+    }
+}

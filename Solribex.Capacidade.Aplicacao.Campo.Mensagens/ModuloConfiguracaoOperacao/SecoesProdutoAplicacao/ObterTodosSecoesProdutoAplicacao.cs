@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao
+{
+    public sealed class ObterTodosSecoesProdutoAplicacao : ObterPagina, IRequest<PaginaResultado<SecaoProdutoAplicacao>>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador
+{
+    public sealed class ObterSomaReferenciasSensorControlador : IRequest<SomaReferenciasSensorControlador>
+    {
+        public int IdentidadeControlador { get; set; }
+        public int IdentidadeEventoSensor { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao
+{
+    public sealed class ContarNumeroSensoresSecaoProdutoAplicacao : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao
+{
+    public sealed class ObterTodosNomesSensoresSecaoProdutoAplicacao : ObterPagina, IRequest<PaginaResultado<NomeSensorSecaoProdutoAplicacao>>
+    {
+    }
+}
