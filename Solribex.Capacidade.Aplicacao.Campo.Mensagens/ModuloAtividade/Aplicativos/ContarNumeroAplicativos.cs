@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Aplicativos
+{
+    public sealed class ContarNumeroAplicativos : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Aplicativos.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Aplicativos
+{
+    public sealed class ObterAplicativo : IRequest<Aplicativo>
+    {
+        public int Identidade { get; set; }
+    }
+}

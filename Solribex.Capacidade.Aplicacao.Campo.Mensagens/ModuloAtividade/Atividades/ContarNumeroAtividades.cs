@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades
+{
+    public sealed class ContarNumeroAtividades : IRequest<long>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades
+{
+    public sealed class ObterSomaReferenciasAtividade : IRequest<SomaReferenciasAtividade>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades
+{
+    public sealed class ObterTodasAtividades : ObterPagina, IRequest<PaginaResultado<Atividade>>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Implementos.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Implementos
+{
+    public sealed class ObterTodosImplementosPorTipoImplemento : ObterPagina, IRequest<PaginaResultado<Implemento>>
+    {
+        public int IdentidadeTipoImplemento { get; set; }
+    }
+}

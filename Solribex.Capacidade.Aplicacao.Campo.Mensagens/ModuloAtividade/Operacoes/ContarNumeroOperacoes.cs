@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes
+{
+    public sealed class ContarNumeroOperacoes : IRequest<long>
+    {
+    }
+}

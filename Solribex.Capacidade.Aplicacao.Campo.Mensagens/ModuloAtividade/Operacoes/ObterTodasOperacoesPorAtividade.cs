@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes
+{
+    public sealed class ObterTodasOperacoesPorAtividade : ObterPagina, IRequest<PaginaResultado<Operacao>>
+    {
+        public int IdentidadeAtividade { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento
+{
+    public sealed class ContarNumeroTiposImplemento : IRequest<long>
+    {
+    }
+}

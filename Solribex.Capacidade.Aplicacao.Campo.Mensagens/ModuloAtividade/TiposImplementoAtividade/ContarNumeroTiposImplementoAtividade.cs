@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplementoAtividade
+{
+    public sealed class ContarNumeroTiposImplementoAtividade : IRequest<long>
+    {
+    }
+}
