@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Implementos;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Implementos.Dados;
 using Solribex.Dominio.Aplicacao.Consulta;
-using Solribex.Dominio.Aplicacao.Consulta.Ordenacao;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;

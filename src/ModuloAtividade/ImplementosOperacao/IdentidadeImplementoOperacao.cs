@@ -1,7 +1,6 @@
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ImplementosOperacao;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ImplementosOperacao.Dados;
 using Solribex.Dominio.Aplicacao.Consulta;
-using Solribex.Dominio.Aplicacao.Consulta.Ordenacao;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
