@@ -2,7 +2,6 @@ using System.Data;
 using static Solribex.Infrastructure.Database.Sql.TableAliasing;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
-using static Solribex.Infrastructure.Database.DataTransfer.MappedDbDataReaderAliasingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Atividades
 {
