@@ -1,0 +1,11 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais
+{
+    public sealed class ObterSomaReferenciasContratoOperacional : IRequest<SomaReferenciasContratoOperacional>
+    {
+        public int IdentidadeOrdemServico { get; set; }
+        public int IdentidadeOperacao { get; set; }
+    }
+}

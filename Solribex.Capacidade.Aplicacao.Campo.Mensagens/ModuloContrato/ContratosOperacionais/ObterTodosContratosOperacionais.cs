@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais
+{
+    public sealed class ObterTodosContratosOperacionais : ObterPagina, IRequest<PaginaResultado<ContratoOperacional>>
+    {
+    }
+}

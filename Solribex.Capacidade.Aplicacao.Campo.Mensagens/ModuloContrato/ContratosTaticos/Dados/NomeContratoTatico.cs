@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados
+{
+    public sealed record NomeContratoTatico(int IdentidadeMicroPlanejamento, int IdentidadeAtividade, string? Nome);
+}
