@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas
+{
+    public sealed class ObterTodosNomesEmpresas : ObterPagina, IRequest<PaginaResultado<NomeEmpresa>>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using MediatR;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos
+{
+    public sealed class ObterTurno : IRequest<Turno>
+    {
+        public int Identidade { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloLocal.Fazendas
+{
+    public sealed class ContarNumeroFazendas : IRequest<long>
+    {
+    }
+}
