@@ -6,9 +6,7 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloMissao.ReceitasMissao.
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
-using Solribex.Infrastructure.Database.RepositoryServicing.ConnectionManaging;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using Solribex.Infrastructure.Database.RepositoryServicing.QueryExecuting;
 using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.ReceitasMissao
