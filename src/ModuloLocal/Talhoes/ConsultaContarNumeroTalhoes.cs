@@ -8,7 +8,6 @@ using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 
-using Void = Solribex.Infrastructure.Void;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Talhoes
 {
