@@ -1,0 +1,8 @@
+using MediatR;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloMissao.Missoes
+{
+    public sealed class ContarNumeroMissoes : IRequest<long>
+    {
+    }
+}
