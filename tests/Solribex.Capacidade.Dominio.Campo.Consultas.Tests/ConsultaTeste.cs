@@ -37,6 +37,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.Tests
 
         protected static Task<T> Enviar<T>(IRequest<T> request) => Container.Resolve<IMediator>().Send(request);
 
+        protected static object? Resolver(Type servico) => Container.GetService(servico);
+
         /// <summary>Inserts one row; the properties of <paramref name="linha"/> name the columns.</summary>
         protected static void Inserir(string tabela, object linha)
         {
