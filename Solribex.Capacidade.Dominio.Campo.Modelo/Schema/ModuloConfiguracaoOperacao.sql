@@ -57,7 +57,6 @@ CREATE TABLE controller (
 CREATE TABLE controller_section (
     idcontrollersection integer NOT NULL,
     idcontroller integer NOT NULL,
-    idoperationconfiguration integer NOT NULL,
     name text NOT NULL,
     x_displacement real NOT NULL,
     y_displacement real NOT NULL,
@@ -68,7 +67,6 @@ CREATE TABLE controller_section (
 CREATE TABLE controller_sensor (
     idcontroller integer NOT NULL,
     idsensorevent integer NOT NULL,
-    idoperationconfiguration integer NOT NULL,
     name text NOT NULL,
     sensor_number integer NOT NULL,
     PRIMARY KEY (idcontroller, idsensorevent)

@@ -6,7 +6,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Infrastructure.ModuloConfigur
     {
         public SecaoControladorTableMapping()
             : base("controller_section", new[] { "idcontrollersection" }, "name",
-                   new[] { "idcontrollersection", "idcontroller", "idoperationconfiguration", "name", "x_displacement", "y_displacement", "width" },
+                   new[] { "idcontrollersection", "idcontroller", "name", "x_displacement", "y_displacement", "width" },
                    new[] { "controller" },
                    new string[0])
         {

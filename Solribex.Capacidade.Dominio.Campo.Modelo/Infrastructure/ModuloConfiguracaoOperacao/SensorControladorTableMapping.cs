@@ -6,7 +6,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Modelo.Infrastructure.ModuloConfigur
     {
         public SensorControladorTableMapping()
             : base("controller_sensor", new[] { "idcontroller", "idsensorevent" }, "name",
-                   new[] { "idcontroller", "idsensorevent", "idoperationconfiguration", "name", "sensor_number" },
+                   new[] { "idcontroller", "idsensorevent", "name", "sensor_number" },
                    new[] { "controller", "sensorevent" },
                    new string[0])
         {

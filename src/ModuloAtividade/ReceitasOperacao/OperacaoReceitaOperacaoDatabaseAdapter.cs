@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.ReceitasOp
             new OperacaoReceitaOperacao(
                 atividadeAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, "idoperation"),
-                reader.GetString(TableAlias, "idoperation"));
+                reader.GetString(TableAlias, "name"));
     }
 }

@@ -11,6 +11,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.ReceitasOp
         public ReceitaReceitaOperacao FromDataReader(MappedDbDataReader reader) =>
             new ReceitaReceitaOperacao(
                 reader.GetInt32(TableAlias, "idrecipe"),
-                reader.GetString(TableAlias, "idrecipe"));
+                reader.GetString(TableAlias, "name"));
     }
 }

@@ -7,7 +7,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 {
     internal sealed class ControladorSecaoControladorDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados.ControladorSecaoControlador>
     {
-        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller_section", "controller");
+        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller", "controller_section");
 
         private readonly SecaoProdutoAplicacaoControladorDatabaseAdapter secaoProdutoAplicacaoAdapter;
 
@@ -18,7 +18,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public ControladorSecaoControlador FromDataReader(MappedDbDataReader reader)
         {
-            return new ControladorSecaoControlador(secaoProdutoAplicacaoAdapter.FromDataReader(reader), reader.GetInt32(TableAlias, "idoperationconfiguration"));
+            return new ControladorSecaoControlador(secaoProdutoAplicacaoAdapter.FromDataReader(reader), reader.GetInt32(TableAlias, "idcontroller"));
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 {
     internal sealed class ControladorSensorControladorDatabaseAdapter : DatabaseToObjectAdapter<ControladorSensorControlador>
     {
-        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller_sensor", "controller");
+        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller", "controller_sensor");
 
         private readonly SecaoProdutoAplicacaoControladorDatabaseAdapter secaoProdutoAplicacaoAdapter;
 
@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public ControladorSensorControlador FromDataReader(MappedDbDataReader reader) => new ControladorSensorControlador(
             secaoProdutoAplicacaoAdapter.FromDataReader(reader),
-            reader.GetInt32(TableAlias, "idoperationconfiguration")
+            reader.GetInt32(TableAlias, "idcontroller")
             );
     }
 }

@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public ProdutoAplicacaoSensorProdutoAplicacao FromDataReader(MappedDbDataReader reader) =>
             new ProdutoAplicacaoSensorProdutoAplicacao(this.configuracaoOperacaoAdapter.FromDataReader(reader),
-                reader.GetInt32(TableAlias, "idoperationconfiguration"));
+                reader.GetInt32(TableAlias, "idproductapplication"));
     }
 }

@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Receitas
         {
             return new(
                 tipoProdutoAdapter.FromDataReader(reader),
-                reader.GetInt32(TableAlias, "idproducttype"),
+                reader.GetInt32(TableAlias, "idproduct"),
                 reader.GetString(TableAlias, "name")
             );
         }
