@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas.Dados;
 using Xunit;
@@ -78,6 +79,28 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.Tests
             Inserir("vehicle", new { idvehicle = 3, name = "Pulverizador", idcompany = 1, idfleet = 1 });
 
             Assert.Equal(new SomaReferenciasFrota(1, 0, 2), await Enviar(new ObterSomaReferenciasFrota { Identidade = 1 }));
+        }
+
+        [Fact]
+        public async Task UmaReceitaVoltaSoComOsSeusItens()
+        {
+            Inserir("recipe", new { idrecipe = 1, name = "Receita 1" });
+            Inserir("recipe", new { idrecipe = 2, name = "Receita 2" });
+            Inserir("itemrecipe", new { idrecipe = 1, idproduct = 1, concentration = 0.5f });
+            Inserir("itemrecipe", new { idrecipe = 2, idproduct = 2, concentration = 2f });
+            Inserir("itemrecipe", new { idrecipe = 1, idproduct = 2, concentration = 1.5f });
+
+            var primeira = await Enviar(new ObterReceita { Identidade = 1 });
+            var segunda = await Enviar(new ObterReceita { Identidade = 2 });
+            var todas = await Enviar(new ObterTodasReceitas { NumeroPagina = 1, TamanhoPagina = 10 });
+
+            var daPrimeira = new[] { (1, 0.5f), (2, 1.5f) };
+            var daSegunda = new[] { (2, 2f) };
+            Assert.Equal(daPrimeira, primeira.Itens!.Select(item => (item.Produto.Identidade, item.Concentracao)));
+            Assert.Equal(daSegunda, segunda.Itens!.Select(item => (item.Produto.Identidade, item.Concentracao)));
+            Assert.Equal(
+                new[] { daPrimeira, daSegunda },
+                todas.Itens.Select(receita => receita.Itens!.Select(item => (item.Produto.Identidade, item.Concentracao)).ToArray()));
         }
     }
 }
