@@ -66,11 +66,6 @@ namespace Solribex.Infrastructure.DependencyInversion
                     object instance = registration.Factory!(container, registration.ServiceType);
                     registration.AddTo(services, instance.GetType(), _ => instance);
                 }
-
-                if (options.AutoResolveUnmappedTypes)
-                {
-                    AddUnmappedTypes(services);
-                }
             }
 
             if (options.AutoResolveUnmappedTypes)
