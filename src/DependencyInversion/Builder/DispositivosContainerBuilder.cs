@@ -25,25 +25,25 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// </summary>
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {
-            yield return CreateSingleton<ModelTableMappingProvider<Dispositivo, DispositivoTableMapping>>(null);
+            yield return CreateSingleton<ModelTableMappingProvider<Dispositivo, DispositivoTableMapping>>();
 
             // NomeDispositivo is mapped through the same DispositivoTableMapping as the full
             // Dispositivo record.
-            yield return CreateSingleton<ModelTableMappingProvider<NomeDispositivo, DispositivoTableMapping>>(null);
+            yield return CreateSingleton<ModelTableMappingProvider<NomeDispositivo, DispositivoTableMapping>>();
 
             // A third provider for the full record, of the name-only-dependencies kind, which the
             // company builder does not register.
-            yield return CreateSingleton<NameOnlyDependenciesModelTableMappingProvider<Dispositivo, DispositivoTableMapping>>(null);
+            yield return CreateSingleton<NameOnlyDependenciesModelTableMappingProvider<Dispositivo, DispositivoTableMapping>>();
 
-            yield return CreateSingleton<ConsultaContarNumeroDispositivos>(null);
+            yield return CreateSingleton<ConsultaContarNumeroDispositivos>();
 
-            yield return CreateSingleton<ConsultaObterDispositivo>(null);
+            yield return CreateSingleton<ConsultaObterDispositivo>();
 
-            yield return CreateSingleton<ConsultaObterTodosDispositivos>(null);
+            yield return CreateSingleton<ConsultaObterTodosDispositivos>();
 
-            yield return CreateSingleton<ConsultaObterTodosNomesDispositivos>(null);
+            yield return CreateSingleton<ConsultaObterTodosNomesDispositivos>();
 
-            yield return CreateSingleton<ConsultaObterSomaReferenciasDispositivo>(null);
+            yield return CreateSingleton<ConsultaObterSomaReferenciasDispositivo>();
         }
     }
 }

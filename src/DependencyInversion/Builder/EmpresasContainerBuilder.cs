@@ -24,21 +24,21 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// </summary>
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {
-            yield return CreateSingleton<ModelTableMappingProvider<Empresa, EmpresaTableMapping>>(null);
+            yield return CreateSingleton<ModelTableMappingProvider<Empresa, EmpresaTableMapping>>();
 
             // NomeEmpresa shares EmpresaTableMapping with Empresa, so the name-only record uses
             // the same mapping as the full one.
-            yield return CreateSingleton<ModelTableMappingProvider<NomeEmpresa, EmpresaTableMapping>>(null);
+            yield return CreateSingleton<ModelTableMappingProvider<NomeEmpresa, EmpresaTableMapping>>();
 
-            yield return CreateSingleton<ConsultaContarNumeroEmpresas>(null);
+            yield return CreateSingleton<ConsultaContarNumeroEmpresas>();
 
-            yield return CreateSingleton<ConsultaObterEmpresa>(null);
+            yield return CreateSingleton<ConsultaObterEmpresa>();
 
-            yield return CreateSingleton<ConsultaObterSomaReferenciasEmpresa>(null);
+            yield return CreateSingleton<ConsultaObterSomaReferenciasEmpresa>();
 
-            yield return CreateSingleton<ConsultaObterTodasEmpresas>(null);
+            yield return CreateSingleton<ConsultaObterTodasEmpresas>();
 
-            yield return CreateSingleton<ConsultaObterTodosNomesEmpresas>(null);
+            yield return CreateSingleton<ConsultaObterTodosNomesEmpresas>();
         }
     }
 }

@@ -29,13 +29,10 @@ namespace Solribex.Infrastructure.DependencyInversion
 
         internal override ContainerOptions Options => options;
 
-        public static ContainerRegistration CreateSingleton<T>(Func<Container, T>? factory = null)
+        public static ContainerRegistration CreateSingleton<T>()
             where T : notnull
         {
-            return new ContainerRegistration(
-                typeof(T),
-                factory is null ? null : (container, type) => factory(container),
-                withImplementations: true);
+            return new ContainerRegistration(typeof(T), null, withImplementations: true);
         }
 
         public static ContainerRegistration CreateSingleton(Type serviceType)
