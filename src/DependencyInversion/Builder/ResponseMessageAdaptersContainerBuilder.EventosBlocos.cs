@@ -1,7 +1,7 @@
 /*
  * Builds the query-side adapter registrations for one container by joining nine small iterator
  * groups into one sequence. There is one group per event, event-type or block area.
- * Registrations(), which the main part calls, only chains
+ * GetEventosBlocosRegistrations(), which the main part calls, only chains
  * the groups with Concat. Each group is a static iterator that yields one CreateSingleton
  * registration per adapter type. No fields or shared state exist, so the yielded
  * ContainerRegistration values are the class's whole output.
@@ -34,7 +34,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
         /// enumerated. No CreateSingleton call happens until the base builder walks this sequence,
         /// and each further enumeration runs every group again.
         /// </summary>
-        private static IEnumerable<ContainerRegistration> Registrations()
+        private static IEnumerable<ContainerRegistration> GetEventosBlocosRegistrations()
         {
             // The sequence comes out in the written order: the four block adapters first, then the
             // event groups, then the type groups, fifteen registrations after the blocks. A new

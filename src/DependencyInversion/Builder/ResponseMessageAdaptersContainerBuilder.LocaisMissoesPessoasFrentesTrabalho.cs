@@ -1,6 +1,6 @@
 /*
  * Produces one container registration for each database adapter of the field-query modules, and
- * each registration is made by the statically imported CreateSingleton. The registrations come
+ * each registration is made by the inherited CreateSingleton. The registrations come
  * from a single static iterator that the main part calls. They are grouped by the module
  * namespaces imported above, and each group lists its types in alphabetical order. The class holds
  * no state, so adding an adapter only takes one more yield line in its module's group.
@@ -13,7 +13,6 @@ using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPessoa.Pessoas;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
-using static Solribex.Infrastructure.DependencyInversion.ImmutableContainerBuilder;
 using Solribex.Infrastructure.DependencyInversion;
 using System.Collections.Generic;
 
@@ -30,7 +29,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
 		/// sequence is enumerated, and each enumeration calls it again and yields new registration
 		/// objects.
 		/// </summary>
-		private static IEnumerable<ContainerRegistration> ImmutableRegistrations() {
+		private static IEnumerable<ContainerRegistration> GetLocaisMissoesPessoasFrentesTrabalhoRegistrations() {
 			// Each module group, here the farm one, registers its main adapter, a SomaReferencias
 			// adapter and further adapters whose names are prefixed to the module's type name.
 			yield return CreateSingleton<EmpresaFazendaDatabaseAdapter>();

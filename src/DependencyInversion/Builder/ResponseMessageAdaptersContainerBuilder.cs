@@ -44,9 +44,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
 
             .Concat(GetEventosAlarmeRegistrations())
             .Concat(GetEventosGastoRegistrations())
-            .Concat(Registrations())
+            .Concat(GetEventosBlocosRegistrations())
 
-            .Concat(ImmutableRegistrations())
+            .Concat(GetLocaisMissoesPessoasFrentesTrabalhoRegistrations())
 
             .Concat(GetPlanejamentosProdutosDispositivosRegistrations())
 
