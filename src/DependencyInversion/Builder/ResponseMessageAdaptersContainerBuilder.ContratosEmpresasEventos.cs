@@ -21,7 +21,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
 {
     internal sealed partial class ResponseMessageAdaptersContainerBuilder
     {
-        #region _Campo.Capacidade Helpers
         /// <summary>
         /// DebuggerStepThrough makes the debugger step over this iterator body. Being private, it
         /// can only be enumerated from within this partial class.
@@ -125,6 +124,5 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.DependencyInversion.Builde
             yield return CreateSingleton<SomaReferenciasEventoGastoDatabaseAdapter>();
             yield return CreateSingleton<TipoEventoGastoEventoGastoDatabaseAdapter>();
         }
-        #endregion
     }
 }
