@@ -81,7 +81,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosSensor
             ObterTodosEventosSensor request,
             CancellationToken cancellationToken) =>
             findEventoSensorQuery
-            .Execute((ObterPagina)request, cancellationToken);
+            .Execute(request, cancellationToken);
     }
 
     internal sealed class ConsultaObterTodosNomesEventosSensor :
@@ -100,7 +100,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosSensor
             ObterTodosNomesEventosSensor request,
             CancellationToken cancellationToken) =>
                 findNamesQuery
-                .Execute((ObterPagina)request, cancellationToken);
+                .Execute(request, cancellationToken);
     }
 
     internal sealed class ConsultaObterEventoSensor :

@@ -87,7 +87,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoAl
             ObterTodasTiposEventoAlarme request,
             CancellationToken cancellationToken) =>
             findTipoEventoAlarmeQuery
-            .Execute((ObterPagina)request, cancellationToken);
+            .Execute(request, cancellationToken);
     }
 
     internal sealed class ConsultaObterTodosNomesTiposEventoAlarme :
@@ -106,7 +106,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoAl
             ObterTodosNomesTiposEventoAlarme request,
             CancellationToken cancellationToken) =>
                 findNamesQuery
-                .Execute((ObterPagina)request, cancellationToken);
+                .Execute(request, cancellationToken);
     }
 
 
