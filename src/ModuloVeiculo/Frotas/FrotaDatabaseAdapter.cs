@@ -7,17 +7,17 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloVeiculo.Frotas
     internal sealed class FrotaDatabaseAdapter
         : DatabaseToObjectAdapter<Frota>, ObjectToDatabaseAdapter<IdentidadeFrota>
     {
-        private readonly ChecklistVeiculoFrotaDatabaseAdapter tipoChecklistVeiculoAdapter;
+        private readonly ChecklistVeiculoFrotaDatabaseAdapter checklistVeiculoAdapter;
 
-        public FrotaDatabaseAdapter(ChecklistVeiculoFrotaDatabaseAdapter tipoChecklistVeiculoAdapter)
+        public FrotaDatabaseAdapter(ChecklistVeiculoFrotaDatabaseAdapter checklistVeiculoAdapter)
         {
-            this.tipoChecklistVeiculoAdapter = tipoChecklistVeiculoAdapter;
+            this.checklistVeiculoAdapter = checklistVeiculoAdapter;
         }
 
         public Frota FromDataReader(MappedDbDataReader reader)
         {
             return new Frota(reader.GetInt32("fleet", "idfleet"), reader.GetNotNullString("fleet", "name"),
-                tipoChecklistVeiculoAdapter.FromDataReader(reader));
+                checklistVeiculoAdapter.FromDataReader(reader));
         }
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrota value)
