@@ -10,9 +10,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.ReceitasMissa
         private readonly ReceitaReceitaMissaoDatabaseAdapter receitaAdapter;
         private readonly MissaoReceitaMissaoDatabaseAdapter missaoAdapter;
 
-        public ReceitaMissaoDatabaseAdapter(ReceitaReceitaMissaoDatabaseAdapter produtoAdapter, MissaoReceitaMissaoDatabaseAdapter missaoAdapter)
+        public ReceitaMissaoDatabaseAdapter(ReceitaReceitaMissaoDatabaseAdapter receitaAdapter, MissaoReceitaMissaoDatabaseAdapter missaoAdapter)
         {
-            this.receitaAdapter = produtoAdapter;
+            this.receitaAdapter = receitaAdapter;
             this.missaoAdapter = missaoAdapter;
         }
 
