@@ -19,8 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Talhoes
 
         public Task<SomaReferenciasTalhao> Handle(ObterSomaReferenciasTalhao request, CancellationToken cancellationToken)
         {
-            var identidade = new IdentidadeTalhao(request.Identidade);
-            return calcularReferenciasQuery.Execute(identidade, cancellationToken);
+            return calcularReferenciasQuery.Execute(new IdentidadeTalhao(request.Identidade), cancellationToken);
         }
 
         private readonly RepositoryQuery<IdentidadeTalhao, SomaReferenciasTalhao> calcularReferenciasQuery;

@@ -19,8 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Talhoes
 
         public async Task<Talhao> Handle(ObterTalhao request, CancellationToken cancellationToken)
         {
-            var identidade = new IdentidadeTalhao(request.Identidade);
-            return await findOneQuery.Execute(identidade, cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeTalhao(request.Identidade), cancellationToken).NoSync();
         }
 
         private readonly RepositoryQuery<IdentidadeTalhao, Talhao> findOneQuery;
