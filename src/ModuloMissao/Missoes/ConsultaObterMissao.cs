@@ -19,8 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.Missoes
 
         public async Task<Missao> Handle(ObterMissao request, CancellationToken cancellationToken)
         {
-            var identidade = new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao);
-            return await findOneQuery.Execute(identidade, null, cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao), null, cancellationToken).NoSync();
         }
 
         private readonly RepositoryQuery<IdentidadeMissao, Missao> findOneQuery;

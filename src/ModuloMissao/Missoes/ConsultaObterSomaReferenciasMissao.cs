@@ -19,8 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.Missoes
 
         public Task<SomaReferenciasMissao> Handle(ObterSomaReferenciasMissao request, CancellationToken cancellationToken)
         {
-            var identidade = new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao);
-            return calcularReferenciasQuery.Execute(identidade, cancellationToken);
+            return calcularReferenciasQuery.Execute(new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao), cancellationToken);
         }
 
         private readonly RepositoryQuery<IdentidadeMissao, SomaReferenciasMissao> calcularReferenciasQuery;
