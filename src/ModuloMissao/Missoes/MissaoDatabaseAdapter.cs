@@ -26,8 +26,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.Missoes
             ContratoOperacionalMissao contratoOperacional = contratoOperacionalAdapter.FromDataReader(reader);
             TalhaoMissao talhao = talhaoAdapter.FromDataReader(reader);
             string nome = reader.GetString("mission", "name");
-            DateTime? diaAplicacaoInicio = inicio.HasValue ? DateTimeTransform.FromUnixTimeMilliseconds(inicio.Value) : (DateTime?)null;
-            DateTime? diaAplicacaoTermino = termino.HasValue ? DateTimeTransform.FromUnixTimeMilliseconds(termino.Value) : (DateTime?)null;
+            DateTime? diaAplicacaoInicio = inicio.HasValue ? DateTimeTransform.FromUnixTimeMilliseconds(inicio.Value) : null;
+            DateTime? diaAplicacaoTermino = termino.HasValue ? DateTimeTransform.FromUnixTimeMilliseconds(termino.Value) : null;
             object mapaAplicacao = reader.GetValue<object>("mission", "applicationmap");
 
             return new Missao(contratoOperacional, talhao, nome, diaAplicacaoInicio, diaAplicacaoTermino, status, mapaAplicacao);
