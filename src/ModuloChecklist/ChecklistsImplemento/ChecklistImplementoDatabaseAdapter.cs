@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsImplemento.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
@@ -12,7 +11,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.Checklists
                 reader.GetString("implementchecklist", "name"));
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeChecklistImplemento value) {
-            yield return new DbParameterDefinition("implementchecklist", "idimplementchecklist", (Int32)value.Valor);
+            yield return new DbParameterDefinition("implementchecklist", "idimplementchecklist", value.Valor);
         }
     }
 }
