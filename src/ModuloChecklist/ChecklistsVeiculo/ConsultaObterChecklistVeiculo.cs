@@ -3,7 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using ObterMontadoraPorTokenFactory = Solribex.Infrastructure.Database.RepositoryServicing.Factories.FindOneFactory<Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo, Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsVeiculo.IdentidadeChecklistVeiculo>;
+using ObterChecklistVeiculoFactory = Solribex.Infrastructure.Database.RepositoryServicing.Factories.FindOneFactory<Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo, Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsVeiculo.IdentidadeChecklistVeiculo>;
 using Solribex.Domain.Application.Messaging;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ChecklistsVeiculo
@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.Checklists
         QueryHandler<ObterChecklistVeiculo, Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo>
     {
         private readonly Infrastructure.Database.RepositoryServicing.RepositoryQuery<IdentidadeChecklistVeiculo, Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo> findOneQuery;
-        public ConsultaObterChecklistVeiculo(ObterMontadoraPorTokenFactory findOneFactory)
+        public ConsultaObterChecklistVeiculo(ObterChecklistVeiculoFactory findOneFactory)
         {
             findOneQuery = findOneFactory.Create();
         }
