@@ -22,16 +22,16 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ItensCheck
     internal sealed class ItemChecklistVeiculoDatabaseAdapter : DatabaseToObjectAdapter<ItemChecklistVeiculo>,
                                                                 ObjectToDatabaseAdapter<IdentidadeItemChecklistVeiculo>
     {
-        private readonly ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter tipoItemChecklistVeiculoAdapter;
+        private readonly ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter checklistVeiculoAdapter;
 
-        public ItemChecklistVeiculoDatabaseAdapter(ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter tipoItemChecklistVeiculoAdapter) =>
-            this.tipoItemChecklistVeiculoAdapter = tipoItemChecklistVeiculoAdapter;
+        public ItemChecklistVeiculoDatabaseAdapter(ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter checklistVeiculoAdapter) =>
+            this.checklistVeiculoAdapter = checklistVeiculoAdapter;
 
         public ItemChecklistVeiculo FromDataReader(MappedDbDataReader reader) =>
             new
             (
                 reader.GetInt32("vehiclechecklistitem", "idvehiclechecklistitem"),
-                tipoItemChecklistVeiculoAdapter.FromDataReader(reader),
+                checklistVeiculoAdapter.FromDataReader(reader),
                 reader.GetNotNullString("vehiclechecklistitem", "name")
             );
 
