@@ -19,12 +19,4 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.ItensCheck
                 reader.GetNotNullString("name")
             );
     }
-    internal sealed class SomaReferenciasItemChecklistVeiculoDatabaseAdapter : DatabaseToObjectAdapter<SomaReferenciasItemChecklistVeiculo>
-    {
-        public SomaReferenciasItemChecklistVeiculo FromDataReader(MappedDbDataReader reader) =>
-            new
-            (
-                reader.GetInt32("idvehiclechecklistitem")
-            );
-    }
 }
