@@ -4,30 +4,6 @@ using Solribex.Infrastructure.Database.DataTransfer;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.TiposProduto
 {
-    internal sealed class IdentidadeTipoProduto
-    {
-        public IdentidadeTipoProduto(int valor)
-        {
-            Valor = valor;
-        }
-
-        public int Valor { get; }
-    }
-
-    internal sealed class NomeTipoProdutoDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.NomeTipoProduto>
-    {
-        public Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.NomeTipoProduto FromDataReader(MappedDbDataReader reader) =>
-            new Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.NomeTipoProduto(
-                reader.GetInt32("idproducttype"),
-                reader.GetNotNullString("name"));
-    }
-
-    internal sealed class SomaReferenciasTipoProdutoDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.SomaReferenciasTipoProduto>
-    {
-        public Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.SomaReferenciasTipoProduto FromDataReader(MappedDbDataReader reader) =>
-            new Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.SomaReferenciasTipoProduto(reader.GetInt32("idproducttype"), reader.GetInt64("count_product"));
-    }
-
     internal sealed class TipoProdutoDatabaseAdapter :
         DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados.TipoProduto>
         , ObjectToDatabaseAdapter<IdentidadeTipoProduto>
