@@ -1,43 +1,13 @@
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Dados;
 using Solribex.Domain.Application.Messaging;
-using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao.ConfiguracoesOperacao
 {
-    internal sealed class ConfiguracaoOperacaoDatabaseAdapter :
-        DatabaseToObjectAdapter<ConfiguracaoOperacao>,
-        ObjectToDatabaseAdapter<IdentidadeConfiguracaoOperacao>
-    {
-        private readonly OperacaoConfiguracaoOperacaoDatabaseAdapter operacaoAdapter;
-
-        public ConfiguracaoOperacaoDatabaseAdapter(OperacaoConfiguracaoOperacaoDatabaseAdapter operacaoAdapter)
-        {
-            this.operacaoAdapter = operacaoAdapter;
-        }
-
-        public ConfiguracaoOperacao FromDataReader(MappedDbDataReader reader)
-        {
-            return new ConfiguracaoOperacao(
-                reader.GetInt32("idoperationconfiguration"),
-                operacaoAdapter.FromDataReader(reader),
-                reader.GetString("name"));
-        }
-
-        public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeConfiguracaoOperacao value)
-        {
-            yield return new DbParameterDefinition(
-                "operation_configuration",
-                "idoperationconfiguration",
-                value.Valor);
-        }
-    }
-
     internal sealed class ConsultaObterConfiguracaoOperacao :
         QueryHandler<ObterConfiguracaoOperacao, ConfiguracaoOperacao>
     {
