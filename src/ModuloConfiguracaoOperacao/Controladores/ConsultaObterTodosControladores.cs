@@ -15,16 +15,16 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
     /// </summary>
     internal sealed class ConsultaObterTodosControladores : QueryHandler<ObterTodosControladores, PaginaResultado<Controlador>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Controlador>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Controlador>> findControladorQuery;
 
-        public ConsultaObterTodosControladores(FindAllJoinedFactory<Controlador> findAllConfiguracaoOperacaoFactory)
+        public ConsultaObterTodosControladores(FindAllJoinedFactory<Controlador> findAllControladorFactory)
         {
-            findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+            findControladorQuery = findAllControladorFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<Controlador>> Handle(ObterTodosControladores request, CancellationToken cancellationToken)
         {
-            return findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return findControladorQuery.Execute(request, cancellationToken);
         }
     }
 }

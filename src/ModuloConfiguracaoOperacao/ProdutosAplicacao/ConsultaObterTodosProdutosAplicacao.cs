@@ -13,14 +13,14 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
     internal sealed class ConsultaObterTodosProdutosAplicacao
         : QueryHandler<ObterTodosProdutosAplicacao, PaginaResultado<ProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<ProdutoAplicacao>> findConfiguracaoOperacaoQuery;
-        public ConsultaObterTodosProdutosAplicacao(FindAllJoinedFactory<ProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<ProdutoAplicacao>> findProdutoAplicacaoQuery;
+        public ConsultaObterTodosProdutosAplicacao(FindAllJoinedFactory<ProdutoAplicacao> findAllProdutoAplicacaoFactory)
         {
-            findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+            findProdutoAplicacaoQuery = findAllProdutoAplicacaoFactory.Create().ConverteParaPaginacao();
         }
         public Task<PaginaResultado<ProdutoAplicacao>> Handle(ObterTodosProdutosAplicacao request, CancellationToken cancellationToken)
         {
-            return findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return findProdutoAplicacaoQuery.Execute(request, cancellationToken);
         }
     }
 }

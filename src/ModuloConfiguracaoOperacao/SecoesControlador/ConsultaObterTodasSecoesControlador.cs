@@ -14,16 +14,16 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 {
     internal sealed class ConsultaObterTodasSecoesControlador : QueryHandler<ObterTodasSecoesControlador, PaginaResultado<Dados.SecaoControlador>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Dados.SecaoControlador>> findControladorOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Dados.SecaoControlador>> findSecaoControladorQuery;
 
-        public ConsultaObterTodasSecoesControlador(FindAllJoinedFactory<Dados.SecaoControlador> findAllControladorOperacaoFactory)
+        public ConsultaObterTodasSecoesControlador(FindAllJoinedFactory<Dados.SecaoControlador> findAllSecaoControladorFactory)
         {
-            findControladorOperacaoQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllControladorOperacaoFactory.Create());
+            findSecaoControladorQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllSecaoControladorFactory.Create());
         }
 
         public Task<PaginaResultado<Dados.SecaoControlador>> Handle(ObterTodasSecoesControlador request, CancellationToken cancellationToken)
         {
-            return findControladorOperacaoQuery.Execute(request, cancellationToken);
+            return findSecaoControladorQuery.Execute(request, cancellationToken);
         }
     }
 }

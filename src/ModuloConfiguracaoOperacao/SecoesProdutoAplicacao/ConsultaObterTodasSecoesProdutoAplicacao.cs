@@ -13,13 +13,13 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
     internal sealed class ConsultaObterTodasSecoesProdutoAplicacao
         : QueryHandler<ObterTodosSecoesProdutoAplicacao, PaginaResultado<SecaoProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoProdutoAplicacao>> findSecaoProdutoAplicacaoQuery;
 
         public ConsultaObterTodasSecoesProdutoAplicacao(FindAllJoinedFactory<SecaoProdutoAplicacao>
-                                                            findAllConfiguracaoOperacaoFactory)
+                                                            findAllSecaoProdutoAplicacaoFactory)
         {
-            findConfiguracaoOperacaoQuery =
-                findAllConfiguracaoOperacaoFactory
+            findSecaoProdutoAplicacaoQuery =
+                findAllSecaoProdutoAplicacaoFactory
                     .Create()
                     .ConverteParaPaginacao();
         }
@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
         public Task<PaginaResultado<SecaoProdutoAplicacao>> Handle(ObterTodosSecoesProdutoAplicacao request,
                                                                    CancellationToken cancellationToken)
         {
-            return findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return findSecaoProdutoAplicacaoQuery.Execute(request, cancellationToken);
         }
     }
 }

@@ -14,13 +14,13 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
         : QueryHandler<ObterTodosSensoresConfiguracaoOperacao, PaginaResultado<SensorConfiguracaoOperacao>>
     {
         private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorConfiguracaoOperacao>>
-            findConfiguracaoOperacaoQuery;
+            findSensorConfiguracaoOperacaoQuery;
 
         public ConsultaObterTodosSensoresConfiguracaoOperacao(FindAllJoinedFactory<SensorConfiguracaoOperacao>
-                                                                  findAllConfiguracaoOperacaoFactory)
+                                                                  findAllSensorConfiguracaoOperacaoFactory)
         {
-            findConfiguracaoOperacaoQuery =
-                findAllConfiguracaoOperacaoFactory
+            findSensorConfiguracaoOperacaoQuery =
+                findAllSensorConfiguracaoOperacaoFactory
                     .Create()
                     .ConverteParaPaginacao();
         }
@@ -28,7 +28,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
         public Task<PaginaResultado<SensorConfiguracaoOperacao>> Handle(ObterTodosSensoresConfiguracaoOperacao request,
                                                                         CancellationToken cancellationToken)
         {
-            return findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return findSensorConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
         }
     }
 }

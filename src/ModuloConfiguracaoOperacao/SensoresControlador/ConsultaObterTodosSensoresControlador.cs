@@ -13,15 +13,15 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 {
     internal sealed class ConsultaObterTodosSensoresControlador : QueryHandler<ObterTodosSensoresControlador, PaginaResultado<SensorControlador>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorControlador>> findControladorOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorControlador>> findSensorControladorQuery;
 
-        public ConsultaObterTodosSensoresControlador(FindAllJoinedFactory<SensorControlador> findAllControladorOperacaoFactory)
+        public ConsultaObterTodosSensoresControlador(FindAllJoinedFactory<SensorControlador> findAllSensorControladorFactory)
         {
-            findControladorOperacaoQuery = findAllControladorOperacaoFactory.Create().ConverteParaPaginacao<SensorControlador>();
+            findSensorControladorQuery = findAllSensorControladorFactory.Create().ConverteParaPaginacao<SensorControlador>();
         }
 
         public Task<PaginaResultado<SensorControlador>> Handle(ObterTodosSensoresControlador request, CancellationToken cancellationToken) =>
-                findControladorOperacaoQuery.Execute(request, cancellationToken);
+                findSensorControladorQuery.Execute(request, cancellationToken);
 
     }
 }

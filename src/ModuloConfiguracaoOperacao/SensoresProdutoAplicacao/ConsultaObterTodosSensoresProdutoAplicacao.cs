@@ -14,15 +14,15 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
         ConsultaObterTodosSensoresProdutoAplicacao : QueryHandler<ObterTodosSensoresProdutoAplicacao,
             PaginaResultado<SensorProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorProdutoAplicacao>> findSensorProdutoAplicacaoQuery;
 
-        public ConsultaObterTodosSensoresProdutoAplicacao(FindAllJoinedFactory<SensorProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        public ConsultaObterTodosSensoresProdutoAplicacao(FindAllJoinedFactory<SensorProdutoAplicacao> findAllSensorProdutoAplicacaoFactory)
         {
-            this.findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+            this.findSensorProdutoAplicacaoQuery = findAllSensorProdutoAplicacaoFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<SensorProdutoAplicacao>> Handle(ObterTodosSensoresProdutoAplicacao request,
             CancellationToken cancellationToken) =>
-            this.findConfiguracaoOperacaoQuery.Execute<ObterPagina, PaginaResultado<SensorProdutoAplicacao>>(request, cancellationToken);
+            this.findSensorProdutoAplicacaoQuery.Execute<ObterPagina, PaginaResultado<SensorProdutoAplicacao>>(request, cancellationToken);
     }
 }

@@ -12,13 +12,13 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 {
     internal sealed class ConsultaObterTodosSensoresSecaoProdutoAplicacao : QueryHandler<ObterTodosSensoresSecaoProdutoAplicacao, PaginaResultado<SensorSecaoProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorSecaoProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorSecaoProdutoAplicacao>> findSensorSecaoProdutoAplicacaoQuery;
 
-        public ConsultaObterTodosSensoresSecaoProdutoAplicacao(FindAllJoinedFactory<SensorSecaoProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        public ConsultaObterTodosSensoresSecaoProdutoAplicacao(FindAllJoinedFactory<SensorSecaoProdutoAplicacao> findAllSensorSecaoProdutoAplicacaoFactory)
         {
-            findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao<SensorSecaoProdutoAplicacao>();
+            findSensorSecaoProdutoAplicacaoQuery = findAllSensorSecaoProdutoAplicacaoFactory.Create().ConverteParaPaginacao<SensorSecaoProdutoAplicacao>();
         }
 
-        public Task<PaginaResultado<SensorSecaoProdutoAplicacao>> Handle(ObterTodosSensoresSecaoProdutoAplicacao request, CancellationToken cancellationToken) => findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+        public Task<PaginaResultado<SensorSecaoProdutoAplicacao>> Handle(ObterTodosSensoresSecaoProdutoAplicacao request, CancellationToken cancellationToken) => findSensorSecaoProdutoAplicacaoQuery.Execute(request, cancellationToken);
     }
 }
