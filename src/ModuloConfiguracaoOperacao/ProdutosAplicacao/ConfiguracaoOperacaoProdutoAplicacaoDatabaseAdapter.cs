@@ -5,7 +5,7 @@ using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao.ProdutosAplicacao
 {
-    internal sealed class ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados.ConfiguracaoOperacaoProdutoAplicacao>
+    internal sealed class ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter : DatabaseToObjectAdapter<ConfiguracaoOperacaoProdutoAplicacao>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("operation_configuration", "product_application");
 

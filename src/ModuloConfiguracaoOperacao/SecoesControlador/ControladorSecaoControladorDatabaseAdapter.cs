@@ -5,7 +5,7 @@ using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao.SecoesControlador
 {
-    internal sealed class ControladorSecaoControladorDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados.ControladorSecaoControlador>
+    internal sealed class ControladorSecaoControladorDatabaseAdapter : DatabaseToObjectAdapter<ControladorSecaoControlador>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("controller", "controller_section");
 
