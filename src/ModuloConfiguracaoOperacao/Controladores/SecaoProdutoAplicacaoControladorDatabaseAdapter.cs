@@ -8,22 +8,22 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
     internal sealed class SecaoProdutoAplicacaoControladorDatabaseAdapter :
         DatabaseToObjectAdapter<SecaoProdutoAplicacaoControlador>
     {
-        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao;
+        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter;
 
         private static readonly string TableAlias = TableAliasing.GetTableAlias(
             "product_application_section",
             "controller");
 
         public SecaoProdutoAplicacaoControladorDatabaseAdapter(
-            ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao)
+            ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter)
         {
-            this.produtoAplicacao = produtoAplicacao;
+            this.produtoAplicacaoAdapter = produtoAplicacaoAdapter;
         }
 
         public SecaoProdutoAplicacaoControlador FromDataReader(MappedDbDataReader reader)
         {
             return new SecaoProdutoAplicacaoControlador(
-                produtoAplicacao.FromDataReader(reader),
+                produtoAplicacaoAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, "idproductapplicationsection"));
         }
     }

@@ -9,18 +9,18 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("product_application_section", "application_product_section_sensor");
 
-        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao;
+        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter;
 
-        public SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter(ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao)
+        public SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter(ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter)
         {
-            this.produtoAplicacao = produtoAplicacao;
+            this.produtoAplicacaoAdapter = produtoAplicacaoAdapter;
         }
 
         public SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao FromDataReader(MappedDbDataReader reader)
         {
             return new SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao
             (
-                produtoAplicacao.FromDataReader(reader),
+                produtoAplicacaoAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, "idproductapplicationsection")
             );
         }
