@@ -10,16 +10,16 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPessoa.Pessoas
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("company", "person");
 
-        private readonly Map<string, string> proeprtyNameAndColumnNameMap;
+        private readonly Map<string, string> propertyNameAndColumnNameMap;
 
-        protected override Map<string, string> DtoPropertyNameAndColumnNameMap => proeprtyNameAndColumnNameMap;
+        protected override Map<string, string> DtoPropertyNameAndColumnNameMap => propertyNameAndColumnNameMap;
 
         public EmpresaPessoaDatabaseAdapter()
         {
             var nameMap = new Map<string, string>(System.StringComparer.OrdinalIgnoreCase, System.StringComparer.OrdinalIgnoreCase);
             nameMap.Add(nameof(EmpresaPessoa.Identidade), "idcompany");
             nameMap.Add(nameof(EmpresaPessoa.Nome), "name");
-            proeprtyNameAndColumnNameMap = nameMap;
+            propertyNameAndColumnNameMap = nameMap;
         }
 
         public override EmpresaPessoa FromDataReader(MappedDbDataReader reader)

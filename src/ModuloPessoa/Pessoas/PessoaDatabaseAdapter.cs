@@ -12,11 +12,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPessoa.Pessoas
     internal sealed class PessoaDatabaseAdapter : DataModelToDatabaseAdapter<Pessoa>, ObjectToDatabaseAdapter<IdentidadePessoa>
     {
         private readonly EmpresaPessoaDatabaseAdapter empresaAdapter;
-        private readonly Map<string, string> proeprtyNameAndColumnNameMap;
+        private readonly Map<string, string> propertyNameAndColumnNameMap;
 
         public PessoaDatabaseAdapter(EmpresaPessoaDatabaseAdapter empresaAdapter)
         {
-            this.proeprtyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
+            this.propertyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
             {
                 { "Identidade", "idperson" },
                 { "Nome", "name" },
@@ -31,7 +31,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPessoa.Pessoas
 
         protected override Map<string, string> DtoPropertyNameAndColumnNameMap
         {
-            get { return this.proeprtyNameAndColumnNameMap; }
+            get { return this.propertyNameAndColumnNameMap; }
         }
 
         public override Pessoa FromDataReader(MappedDbDataReader reader)
