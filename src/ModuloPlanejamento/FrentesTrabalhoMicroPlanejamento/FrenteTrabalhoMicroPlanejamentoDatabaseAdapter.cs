@@ -19,20 +19,20 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
 
     internal sealed class FrenteTrabalhoMicroPlanejamentoDatabaseAdapter : DatabaseToObjectAdapter<FrenteTrabalhoMicroPlanejamento>, ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoMicroPlanejamento>
     {
-        private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frotaAdapter;
-        private readonly MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter ordemServicoAdapter;
+        private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frenteTrabalhoAdapter;
+        private readonly MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter microPlanejamentoAdapter;
 
         public FrenteTrabalhoMicroPlanejamentoDatabaseAdapter(
-            FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frotaAdapter,
-            MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter ordemServicoAdapter)
+            FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frenteTrabalhoAdapter,
+            MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter microPlanejamentoAdapter)
         {
-            this.frotaAdapter = frotaAdapter;
-            this.ordemServicoAdapter = ordemServicoAdapter;
+            this.frenteTrabalhoAdapter = frenteTrabalhoAdapter;
+            this.microPlanejamentoAdapter = microPlanejamentoAdapter;
         }
 
         public FrenteTrabalhoMicroPlanejamento FromDataReader(MappedDbDataReader reader)
         {
-            return new FrenteTrabalhoMicroPlanejamento(frotaAdapter.FromDataReader(reader), ordemServicoAdapter.FromDataReader(reader));
+            return new FrenteTrabalhoMicroPlanejamento(frenteTrabalhoAdapter.FromDataReader(reader), microPlanejamentoAdapter.FromDataReader(reader));
         }
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrenteTrabalhoMicroPlanejamento value)

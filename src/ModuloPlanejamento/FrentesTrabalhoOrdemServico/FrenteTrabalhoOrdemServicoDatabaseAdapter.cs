@@ -8,20 +8,20 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
     internal sealed class FrenteTrabalhoOrdemServicoDatabaseAdapter : DatabaseToObjectAdapter<FrenteTrabalhoOrdemServico>,
         ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoOrdemServico>
     {
-        private readonly FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter frotaAdapter;
+        private readonly FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter frenteTrabalhoAdapter;
         private readonly OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter ordemServicoAdapter;
 
         public FrenteTrabalhoOrdemServicoDatabaseAdapter(
-            FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter frotaAdapter,
+            FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter frenteTrabalhoAdapter,
             OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter ordemServicoAdapter)
         {
-            this.frotaAdapter = frotaAdapter;
+            this.frenteTrabalhoAdapter = frenteTrabalhoAdapter;
             this.ordemServicoAdapter = ordemServicoAdapter;
         }
 
         public FrenteTrabalhoOrdemServico FromDataReader(MappedDbDataReader reader)
             => new FrenteTrabalhoOrdemServico(
-                frotaAdapter.FromDataReader(reader),
+                frenteTrabalhoAdapter.FromDataReader(reader),
                 ordemServicoAdapter.FromDataReader(reader));
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrenteTrabalhoOrdemServico value)

@@ -15,18 +15,18 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
 
 	internal sealed class FrenteTrabalhoPlanejamentoDatabaseAdapter : DatabaseToObjectAdapter<FrenteTrabalhoPlanejamento>, ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoPlanejamento>
 	{
-		private readonly FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter frotaAdapter;
-		private readonly PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter ordemServicoAdapter;
+		private readonly FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter frenteTrabalhoAdapter;
+		private readonly PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter planejamentoAdapter;
 
 		public FrenteTrabalhoPlanejamentoDatabaseAdapter(
-			FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter frotaAdapter,
-			PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter ordemServicoAdapter)
+			FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter frenteTrabalhoAdapter,
+			PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter planejamentoAdapter)
 		{
-			this.frotaAdapter = frotaAdapter;
-			this.ordemServicoAdapter = ordemServicoAdapter;
+			this.frenteTrabalhoAdapter = frenteTrabalhoAdapter;
+			this.planejamentoAdapter = planejamentoAdapter;
 		}
 
-		public FrenteTrabalhoPlanejamento FromDataReader(MappedDbDataReader reader) => new FrenteTrabalhoPlanejamento(frotaAdapter.FromDataReader(reader), ordemServicoAdapter.FromDataReader(reader));
+		public FrenteTrabalhoPlanejamento FromDataReader(MappedDbDataReader reader) => new FrenteTrabalhoPlanejamento(frenteTrabalhoAdapter.FromDataReader(reader), planejamentoAdapter.FromDataReader(reader));
 
 		public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrenteTrabalhoPlanejamento value)
 		{
