@@ -9,11 +9,11 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Planeja
         public SomaReferenciasPlanejamento FromDataReader(MappedDbDataReader reader)
         {
             int identidade = reader.GetInt32("idplanning");
-            long micoPlanejamentoCount = reader.GetInt64("count_microplanning");
+            long microPlanejamentoCount = reader.GetInt64("count_microplanning");
             long contratoEstrategicoCount = reader.GetInt64("count_strategiccontract");
-            long frenteServicoPlanejamentoCount = reader.GetInt64("count_workfront_planning");
+            long frenteTrabalhoPlanejamentoCount = reader.GetInt64("count_workfront_planning");
 
-            return new(identidade, micoPlanejamentoCount, contratoEstrategicoCount, frenteServicoPlanejamentoCount);
+            return new(identidade, microPlanejamentoCount, contratoEstrategicoCount, frenteTrabalhoPlanejamentoCount);
         }
     }
 }
