@@ -18,8 +18,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
         public async Task<FrenteTrabalhoMicroPlanejamento> Handle(
             ObterFrenteTrabalhoMicroPlanejamento request,
             CancellationToken cancellationToken)
-            => await _ThreadingExtensions.NoSync(findOneQuery.Execute(new IdentidadeFrenteTrabalhoMicroPlanejamento(
+            => await findOneQuery.Execute(new IdentidadeFrenteTrabalhoMicroPlanejamento(
                 request.IdentidadeFrenteTrabalho,
-                request.IdentidadeMicroPlanejamento), cancellationToken));
+                request.IdentidadeMicroPlanejamento), cancellationToken).NoSync();
     }
 }

@@ -19,10 +19,10 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
         public async Task<FrenteTrabalhoOrdemServico> Handle(
             ObterFrenteTrabalhoOrdemServico request,
             CancellationToken cancellationToken)
-            => await _ThreadingExtensions.NoSync(findOneQuery.Execute(
+            => await findOneQuery.Execute(
                 new IdentidadeFrenteTrabalhoOrdemServico(
                     request.IdentidadeFrenteTrabalho,
                     request.IdentidadeOrdemServico),
-                cancellationToken));
+                cancellationToken).NoSync();
     }
 }
