@@ -28,9 +28,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.OrdensS
         {
             IdentidadeOrdemServico identidade = new(request.Identidade);
 
-            Dados.OrdemServico ordemServico
-                = await findOneQuery.Execute(identidade, cancellationToken).NoSync();
-            return ordemServico;
+            return await findOneQuery.Execute(identidade, cancellationToken).NoSync();
         }
     }
 }
