@@ -4,19 +4,6 @@ using Solribex.Infrastructure.Database.DataTransfer;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento
 {
-    internal sealed class IdentidadeFrenteTrabalhoMicroPlanejamento
-    {
-        public IdentidadeFrenteTrabalhoMicroPlanejamento(int frenteTrabalho, int microPlanejamento)
-        {
-            FrenteTrabalho = frenteTrabalho;
-            MicroPlanejamento = microPlanejamento;
-        }
-
-        public int FrenteTrabalho { get; }
-
-        public int MicroPlanejamento { get; }
-    }
-
     internal sealed class FrenteTrabalhoMicroPlanejamentoDatabaseAdapter : DatabaseToObjectAdapter<FrenteTrabalhoMicroPlanejamento>, ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoMicroPlanejamento>
     {
         private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frenteTrabalhoAdapter;
