@@ -4,35 +4,22 @@ using Solribex.Infrastructure.Database.DataTransfer;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento
 {
-    internal sealed class IdentidadeFrenteTrabalhoMicroPlanejamento
-    {
-        public IdentidadeFrenteTrabalhoMicroPlanejamento(int frenteTrabalho, int microPlanejamento)
-        {
-            FrenteTrabalho = frenteTrabalho;
-            MicroPlanejamento = microPlanejamento;
-        }
-
-        public int FrenteTrabalho { get; }
-
-        public int MicroPlanejamento { get; }
-    }
-
     internal sealed class FrenteTrabalhoMicroPlanejamentoDatabaseAdapter : DatabaseToObjectAdapter<FrenteTrabalhoMicroPlanejamento>, ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoMicroPlanejamento>
     {
-        private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frotaAdapter;
-        private readonly MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter ordemServicoAdapter;
+        private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frenteTrabalhoAdapter;
+        private readonly MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter microPlanejamentoAdapter;
 
         public FrenteTrabalhoMicroPlanejamentoDatabaseAdapter(
-            FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frotaAdapter,
-            MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter ordemServicoAdapter)
+            FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frenteTrabalhoAdapter,
+            MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter microPlanejamentoAdapter)
         {
-            this.frotaAdapter = frotaAdapter;
-            this.ordemServicoAdapter = ordemServicoAdapter;
+            this.frenteTrabalhoAdapter = frenteTrabalhoAdapter;
+            this.microPlanejamentoAdapter = microPlanejamentoAdapter;
         }
 
         public FrenteTrabalhoMicroPlanejamento FromDataReader(MappedDbDataReader reader)
         {
-            return new FrenteTrabalhoMicroPlanejamento(frotaAdapter.FromDataReader(reader), ordemServicoAdapter.FromDataReader(reader));
+            return new FrenteTrabalhoMicroPlanejamento(frenteTrabalhoAdapter.FromDataReader(reader), microPlanejamentoAdapter.FromDataReader(reader));
         }
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrenteTrabalhoMicroPlanejamento value)
