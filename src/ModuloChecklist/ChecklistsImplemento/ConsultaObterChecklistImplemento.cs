@@ -19,6 +19,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.Checklists
         public async Task<ChecklistImplemento> Handle(ObterChecklistImplemento request,
             CancellationToken cancellationToken) =>
             await findOneQuery.Execute(new IdentidadeChecklistImplemento(request.Identidade), cancellationToken)
-                .NoSync();
+                .ConfigureAwait(false);
     }
 }

@@ -18,7 +18,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloChecklist.Checklists
         }
         public async Task<Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados.ChecklistVeiculo> Handle(ObterChecklistVeiculo request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeChecklistVeiculo(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeChecklistVeiculo(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public async Task<ConfiguracaoOperacao> Handle(ObterConfiguracaoOperacao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeConfiguracaoOperacao(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeConfiguracaoOperacao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public async Task<Controlador> Handle(ObterControlador request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeControlador(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeControlador(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public async Task<ProdutoAplicacao> Handle(ObterProdutoAplicacao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeProdutoAplicacao(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeProdutoAplicacao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public async Task<Dados.SecaoControlador> Handle(ObterSecaoControlador request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeSecaoControlador(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeSecaoControlador(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
             return await
                 findOneQuery.Execute(new IdentidadeSecaoProdutoAplicacao(request.Identidade),
                                      cancellationToken)
-                            .NoSync();
+                            .ConfigureAwait(false);
         }
     }
 }

@@ -20,6 +20,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public async Task<SensorConfiguracaoOperacao> Handle(ObterSensorConfiguracaoOperacao request, CancellationToken cancellationToken) =>
         await findOneQuery.Execute(new IdentidadeSensorConfiguracaoOperacao(request.IdentidadeConfiguracaoOperacao,
-                request.IdentidadeEventoSensor),cancellationToken).NoSync();
+                request.IdentidadeEventoSensor),cancellationToken).ConfigureAwait(false);
         }
 }

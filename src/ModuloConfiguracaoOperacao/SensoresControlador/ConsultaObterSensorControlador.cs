@@ -20,6 +20,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
 
         public async Task<SensorControlador> Handle(ObterSensorControlador request, CancellationToken cancellationToken) =>
             await findOneQuery.Execute(new IdentidadeSensorControlador(request.IdentidadeControlador,
-                request.IdentidadeEventoSensor),cancellationToken).NoSync();
+                request.IdentidadeEventoSensor),cancellationToken).ConfigureAwait(false);
     }
 }

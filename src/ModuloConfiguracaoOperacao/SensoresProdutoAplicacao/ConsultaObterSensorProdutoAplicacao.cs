@@ -19,6 +19,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
         }
 
         public async Task<SensorProdutoAplicacao> Handle(ObterSensorProdutoAplicacao request, CancellationToken cancellationToken) =>
-            await this.findOneQuery.Execute(new IdentidadeSensorProdutoAplicacao(request.IdentidadeProdutoAplicacao, request.IdentidadeEventoSensor), cancellationToken).NoSync();
+            await this.findOneQuery.Execute(new IdentidadeSensorProdutoAplicacao(request.IdentidadeProdutoAplicacao, request.IdentidadeEventoSensor), cancellationToken).ConfigureAwait(false);
     }
 }

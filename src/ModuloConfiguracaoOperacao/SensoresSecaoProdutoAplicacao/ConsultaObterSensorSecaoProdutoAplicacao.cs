@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloConfiguracaoOperacao
             findOneQuery = findOneFactory.Create();
         }
 
-        public async Task<SensorSecaoProdutoAplicacao> Handle(ObterSensorSecaoProdutoAplicacao request, CancellationToken cancellationToken) => await findOneQuery.Execute(new IdentidadeSensorSecaoProdutoAplicacao(request.IdentidadeSecaoProdutoAplicacao, request.IdentidadeEventoSensor), cancellationToken).NoSync();
+        public async Task<SensorSecaoProdutoAplicacao> Handle(ObterSensorSecaoProdutoAplicacao request, CancellationToken cancellationToken) => await findOneQuery.Execute(new IdentidadeSensorSecaoProdutoAplicacao(request.IdentidadeSecaoProdutoAplicacao, request.IdentidadeEventoSensor), cancellationToken).ConfigureAwait(false);
     }
 }

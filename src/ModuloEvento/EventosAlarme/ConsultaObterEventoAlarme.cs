@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosAlarme
         {
             return await findOneQuery.Execute(
                 new IdentidadeEventoAlarme(request.Identidade),
-                cancellationToken).NoSync();
+                cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosGasto
         {
             return await findOneQuery.Execute(
                 new IdentidadeEventoGasto(request.Identidade),
-                cancellationToken).NoSync();
+                cancellationToken).ConfigureAwait(false);
         }
     }
 }

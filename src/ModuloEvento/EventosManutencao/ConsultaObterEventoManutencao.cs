@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosManute
 
         public async Task<EventoManutencao> Handle(ObterEventoManutencao request, CancellationToken cancellationToken)
         {
-            return await this.findOneQuery.Execute(new IdentidadeEventoManutencao(request.Identidade), cancellationToken).NoSync();
+            return await this.findOneQuery.Execute(new IdentidadeEventoManutencao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosOcupac
 
         public async Task<EventoOcupacao> Handle(ObterEventoOcupacao request, CancellationToken cancellationToken)
         {
-            return await this.findOneQuery.Execute(new IdentidadeEventoOcupacao(request.Identidade), cancellationToken).NoSync();
+            return await this.findOneQuery.Execute(new IdentidadeEventoOcupacao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

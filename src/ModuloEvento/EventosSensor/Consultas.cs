@@ -115,7 +115,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.EventosSensor
         public async Task<DtoEventoSensor> Handle(ObterEventoSensor request, CancellationToken cancellationToken) =>
             await findOneQuery
                         .Execute(new IdentidadeEventoSensor(request.Identidade), cancellationToken)
-                        .NoSync();
+                        .ConfigureAwait(false);
     }
 
     internal sealed class ConsultaContarNumeroEventosSensor :

@@ -122,7 +122,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoAl
         public async Task<DtoTipoEventoAlarme> Handle(ObterTipoEventoAlarme request, CancellationToken cancellationToken) =>
             await findOneQuery
                         .Execute(new IdentidadeTipoEventoAlarme(request.Identidade), cancellationToken)
-                        .NoSync();
+                        .ConfigureAwait(false);
     }
 
     internal sealed class ConsultaObterSomaReferenciasTipoEventoAlarme :

@@ -68,7 +68,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoGa
       ) => await findOneQuery.Execute(
           new IdentidadeTipoEventoGasto(request.Identidade),
           cancellationToken
-      ).NoSync();
+      ).ConfigureAwait(false);
    }
 
    internal sealed class ConsultaObterTodasTiposEventoGasto :

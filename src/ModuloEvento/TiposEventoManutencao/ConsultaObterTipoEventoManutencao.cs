@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoMa
 
         public async Task<TipoEventoManutencao> Handle(ObterTipoEventoManutencao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeTipoEventoManutencao(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeTipoEventoManutencao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

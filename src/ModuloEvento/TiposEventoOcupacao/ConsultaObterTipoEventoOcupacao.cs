@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoOc
 
         public async Task<TipoEventoOcupacao> Handle(ObterTipoEventoOcupacao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeTipoEventoOcupacao(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeTipoEventoOcupacao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -20,6 +20,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEvento.TiposEventoSe
 
         public async Task<TipoEventoSensor> Handle(ObterTipoEventoSensor request, CancellationToken cancellationToken)
             => await findOneQuery.Execute(new IdentidadeTipoEventoSensor(request.Identidade), cancellationToken)
-                                 .NoSync();
+                                 .ConfigureAwait(false);
     }
 }

@@ -20,6 +20,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Blocos
 
         public async Task<Bloco> Handle(ObterBloco request, CancellationToken cancellationToken)
             => await findOneQuery.Execute(new IdentidadeBloco(request.Identidade), cancellationToken)
-                                 .NoSync();
+                                 .ConfigureAwait(false);
     }
 }

@@ -21,6 +21,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Blocos
         }
 
         public async Task<PaginaResultado<Bloco>> Handle(ObterTodosBlocos request, CancellationToken cancellationToken)
-            => await findQuery.Execute(request, cancellationToken).NoSync();
+            => await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
     }
 }

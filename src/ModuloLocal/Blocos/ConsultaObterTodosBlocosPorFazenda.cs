@@ -29,6 +29,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Blocos
                     new IdentidadeFazenda(request.IdentidadeFazenda),
                     request.NumeroPagina,
                     request.TamanhoPagina),
-                    cancellationToken).NoSync();
+                    cancellationToken).ConfigureAwait(false);
     }
 }

@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Fazendas
     public async Task<Fazenda> Handle(
       ObterFazenda request, CancellationToken cancellationToken)
     {
-      return await findOneQuery.Execute(new IdentidadeFazenda(request.Identidade), cancellationToken).NoSync();
+      return await findOneQuery.Execute(new IdentidadeFazenda(request.Identidade), cancellationToken).ConfigureAwait(false);
     }
   }
 }

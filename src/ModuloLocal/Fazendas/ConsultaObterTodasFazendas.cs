@@ -23,7 +23,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Fazendas
     public async Task<PaginaResultado<Fazenda>> Handle(
       ObterTodasFazendas request, CancellationToken cancellationToken)
     {
-      return await findQuery.Execute(request, cancellationToken).NoSync();
+      return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
     }
   }
 }

@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Talhoes
 
         public async Task<Talhao> Handle(ObterTalhao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeTalhao(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeTalhao(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
 
         private readonly RepositoryQuery<IdentidadeTalhao, Talhao> findOneQuery;

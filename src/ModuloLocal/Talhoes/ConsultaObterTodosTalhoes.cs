@@ -23,7 +23,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Talhoes
     public async Task<PaginaResultado<Talhao>> Handle(
       ObterTodosTalhoes request, CancellationToken cancellationToken)
     {
-      return await findQuery.Execute(request, cancellationToken).NoSync();
+      return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
     }
   }
 }

@@ -28,7 +28,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloLocal.Talhoes
       return await findQuery.Execute(
         new ObterPaginaPeloPai<IdentidadeBloco>(
           new IdentidadeBloco(request.IdentidadeBloco), request.NumeroPagina, request.TamanhoPagina),
-        cancellationToken).NoSync();
+        cancellationToken).ConfigureAwait(false);
     }
   }
 }

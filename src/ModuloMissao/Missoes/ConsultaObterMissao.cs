@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.Missoes
 
         public async Task<Missao> Handle(ObterMissao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao), null, cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeMissao(request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao), null, cancellationToken).ConfigureAwait(false);
         }
 
         private readonly RepositoryQuery<IdentidadeMissao, Missao> findOneQuery;

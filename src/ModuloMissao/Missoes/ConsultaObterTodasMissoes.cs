@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.Missoes
 
         public async Task<PaginaResultado<Missao>> Handle(ObterTodasMissoes request, CancellationToken cancellationToken)
         {
-            return await findQuery.Execute(request, cancellationToken).NoSync();
+            return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
         }
 
         private readonly RepositoryQuery<ObterPagina, PaginaResultado<Missao>> findQuery;

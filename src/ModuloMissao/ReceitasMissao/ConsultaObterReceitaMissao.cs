@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloMissao.ReceitasMissa
 
         public async Task<ReceitaMissao> Handle(ObterReceitaMissao request, CancellationToken cancellationToken)
         {
-            return await this.findOneQuery.Execute(new IdentidadeReceitaMissao(request.IdentidadeReceita, request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao), cancellationToken).NoSync();
+            return await this.findOneQuery.Execute(new IdentidadeReceitaMissao(request.IdentidadeReceita, request.IdentidadeOrdemServico, request.IdentidadeOperacao, request.IdentidadeTalhao), cancellationToken).ConfigureAwait(false);
         }
     }
 }

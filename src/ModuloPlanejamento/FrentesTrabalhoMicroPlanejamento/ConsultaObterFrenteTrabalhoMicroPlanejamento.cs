@@ -20,6 +20,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
             CancellationToken cancellationToken)
             => await findOneQuery.Execute(new IdentidadeFrenteTrabalhoMicroPlanejamento(
                 request.IdentidadeFrenteTrabalho,
-                request.IdentidadeMicroPlanejamento), cancellationToken).NoSync();
+                request.IdentidadeMicroPlanejamento), cancellationToken).ConfigureAwait(false);
     }
 }

@@ -23,6 +23,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
                 new IdentidadeFrenteTrabalhoOrdemServico(
                     request.IdentidadeFrenteTrabalho,
                     request.IdentidadeOrdemServico),
-                cancellationToken).NoSync();
+                cancellationToken).ConfigureAwait(false);
     }
 }

@@ -23,7 +23,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Frentes
 					request.IdentidadeFrenteTrabalho,
 					request.IdentidadePlanejamento),
 					cancellationToken)
-				.NoSync();
+				.ConfigureAwait(false);
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.MicroPl
 			ObterMicroPlanejamento request, System.Threading.CancellationToken cancellationToken)
 		{
 			return await findOneQuery.Execute(new IdentidadeMicroPlanejamento(request.Identidade), cancellationToken)
-			                         .NoSync();
+			                         .ConfigureAwait(false);
 		}
 	}
 }

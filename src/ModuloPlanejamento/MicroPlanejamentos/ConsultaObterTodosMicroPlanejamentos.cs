@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.MicroPl
 			ObterTodosMicroPlanejamentos request, System.Threading.CancellationToken cancellationToken)
 		{
 			return await findQuery.Execute(request, cancellationToken)
-			                      .NoSync();
+			                      .ConfigureAwait(false);
 		}
 	}
 }

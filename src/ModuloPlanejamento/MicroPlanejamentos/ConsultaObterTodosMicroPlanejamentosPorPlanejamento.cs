@@ -31,7 +31,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.MicroPl
 					request.NumeroPagina,
 					request.TamanhoPagina),
 					cancellationToken)
-				.NoSync();
+				.ConfigureAwait(false);
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Motoris
 		{
 			return await findOneQuery
 			   .Execute(new IdentidadeMotorista(request.IdentidadePessoa, request.IdentidadeVeiculo), cancellationToken)
-			   .NoSync();
+			   .ConfigureAwait(false);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Motoris
 		public async Task<PaginaResultado<Motorista>> Handle(
 			ObterTodosMotoristas request, System.Threading.CancellationToken cancellationToken)
 		{
-			return await findQuery.Execute(request, cancellationToken).NoSync();
+			return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
 		}
 	}
 }

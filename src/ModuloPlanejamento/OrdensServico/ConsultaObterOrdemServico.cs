@@ -28,7 +28,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.OrdensS
         {
             IdentidadeOrdemServico identidade = new(request.Identidade);
 
-            return await findOneQuery.Execute(identidade, cancellationToken).NoSync();
+            return await findOneQuery.Execute(identidade, cancellationToken).ConfigureAwait(false);
         }
     }
 }

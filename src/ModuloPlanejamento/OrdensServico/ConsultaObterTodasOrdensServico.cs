@@ -30,7 +30,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.OrdensS
             ObterTodasOrdensServico request,
             CancellationToken cancellationToken)
         {
-            return await findQuery.Execute(request, cancellationToken).NoSync();
+            return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.OrdensS
             return await findQuery
                 .Execute(new(new(request.IdentidadeMicroPlanejamento), request.NumeroPagina, request.TamanhoPagina),
                          cancellationToken)
-                .NoSync();
+                .ConfigureAwait(false);
         }
     }
 }

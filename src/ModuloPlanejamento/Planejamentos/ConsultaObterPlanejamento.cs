@@ -26,7 +26,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Planeja
                     value: new IdentidadePlanejamento(request.Identidade),
                     cancellationToken: cancellationToken
                 )
-                .NoSync();
+                .ConfigureAwait(false);
         }
     }
 }

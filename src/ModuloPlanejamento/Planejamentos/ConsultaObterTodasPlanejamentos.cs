@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloPlanejamento.Planeja
             ObterTodosPlanejamentos request,
             CancellationToken cancellationToken)
         {
-            return await findQuery.Execute(request, cancellationToken).NoSync();
+            return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.CategoriasPr
                     value: new IdentidadeCategoriaProduto(request.Identidade),
                     cancellationToken: cancellationToken
                 )
-                .NoSync();
+                .ConfigureAwait(false);
         }
     }
 }

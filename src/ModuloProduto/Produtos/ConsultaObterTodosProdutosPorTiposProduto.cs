@@ -25,7 +25,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Produtos
         public async Task<PaginaResultado<Produto>> Handle(ObterTodosProdutosPorTipoProduto request, CancellationToken cancellationToken)
         {
             return await findQuery.Execute(new(new(request.IdentidadeTipoProduto), request.NumeroPagina, 
-                request.TamanhoPagina), cancellationToken).NoSync();
+                request.TamanhoPagina), cancellationToken).ConfigureAwait(false);
         }
     }
 }

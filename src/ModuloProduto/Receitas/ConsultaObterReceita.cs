@@ -31,7 +31,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Receitas
             var receita = await findOneQuery.Execute(
                 new IdentidadeReceita(request.Identidade),
                 cancellationToken)
-                .NoSync();
+                .ConfigureAwait(false);
 
             if (receita == null)
                 return null;
@@ -43,7 +43,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Receitas
             var items = await obterItemsReceitaQuery.Execute(
                     new NonPagedFindAllWithCriteriaRequest(expression),
                     cancellationToken)
-                .NoSync();
+                .ConfigureAwait(false);
 
             return receita.ComItemsReceita(
                 items.Select(x => x.ItemReceita).ToArray());

@@ -28,7 +28,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Receitas
 
         public async Task<PaginaResultado<Aplicacao.Campo.Mensagens.ModuloProduto.Receitas.Dados.Receita>> Handle(ObterTodasReceitas request, CancellationToken cancellationToken)
         {
-            var pagina = await findQuery.Execute(request, cancellationToken).NoSync();
+            var pagina = await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
 
             if (pagina.Itens.Length == 0)
                 return pagina;
@@ -36,7 +36,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Receitas
             pagina = await pagina.PreencherItemsReceita(
                 obterItemsReceitaQuery,
                 cancellationToken)
-                .NoSync();
+                .ConfigureAwait(false);
 
             return pagina;
         }

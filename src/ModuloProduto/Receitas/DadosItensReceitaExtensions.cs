@@ -13,7 +13,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.Receitas
         public static async Task<PaginaResultado<Receita>> PreencherItemsReceita(
             this PaginaResultado<Receita> pagina, RepositoryQuery<Void, ItemReceitaComAssociacao[]> obterItemsReceita, System.Threading.CancellationToken cancellationToken)
         {
-            var joinedItemsReceita = await obterItemsReceita.Execute(cancellationToken).NoSync();
+            var joinedItemsReceita = await obterItemsReceita.Execute(cancellationToken).ConfigureAwait(false);
             var itemsLookup = joinedItemsReceita.ToLookup(x => x.IdentidadeReceita, x => x.ItemReceita);
             
             var itensBuilder = ImmutableArray.CreateBuilder<Receita>(pagina.Itens.Length);

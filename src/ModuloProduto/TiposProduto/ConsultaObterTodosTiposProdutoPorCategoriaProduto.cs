@@ -31,6 +31,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloProduto.TiposProduto
                     new IdentidadeCategoriaProduto(request.IdentidadeCategoriaProduto),
                     request.NumeroPagina,
                     request.TamanhoPagina),
-                cancellationToken).NoSync();
+                cancellationToken).ConfigureAwait(false);
     }
 }

@@ -18,7 +18,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloVeiculo.Frotas
         }
         public async Task<Frota> Handle(ObterFrota request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeFrota(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeFrota(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

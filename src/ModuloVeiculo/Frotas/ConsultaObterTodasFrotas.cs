@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloVeiculo.Frotas
 
         public async Task<PaginaResultado<Frota>> Handle(ObterTodasFrotas request, CancellationToken cancellationToken)
         {
-            return await findQuery.Execute(request, cancellationToken).NoSync();
+            return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
         }
     }
 }
