@@ -16,11 +16,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Operacoes
 
         public Operacao FromDataReader(MappedDbDataReader reader)
         {
-            AtividadeOperacao atividade = atividadeAdapter.FromDataReader(reader);
-
             return new Operacao(
                         reader.GetInt32("operation", "idoperation"),
-                        atividade,
+                        atividadeAdapter.FromDataReader(reader),
                         reader.GetNotNullString("operation", "name"),
                         reader.GetString("operation", "risk"),
                         reader.GetString("operation", "prevention"));
