@@ -1,4 +1,3 @@
-using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ReceitasOperacao;
@@ -9,7 +8,7 @@ using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.ReceitasOperacao
 {
-    internal sealed class ConsultaContarNumeroReceitasOperacao : QueryHandler<ContarNumeroReceitasOperacao, Int64>
+    internal sealed class ConsultaContarNumeroReceitasOperacao : QueryHandler<ContarNumeroReceitasOperacao, long>
     {
         private readonly RepositoryQuery<Void, long> countQuery;
 
