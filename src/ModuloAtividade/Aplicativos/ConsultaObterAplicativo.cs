@@ -21,6 +21,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Aplicativo
     public async Task<Dados.Aplicativo> Handle(
       Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Aplicativos.ObterAplicativo request,
       CancellationToken cancellationToken) =>
-      await findOneQuery.Execute(new IdentidadeAplicativo(request.Identidade), cancellationToken).NoSync();
+      await findOneQuery.Execute(new IdentidadeAplicativo(request.Identidade), cancellationToken).ConfigureAwait(false);
   }
 }

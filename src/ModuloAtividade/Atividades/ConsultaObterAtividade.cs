@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Atividades
 
         public async Task<Atividade> Handle(ObterAtividade request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeAtividade(request.Identidade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeAtividade(request.Identidade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Atividades
 
         public async Task<PaginaResultado<Atividade>> Handle(ObterTodasAtividades request, CancellationToken cancellationToken)
         {
-            return await findQuery.Execute(request, cancellationToken).NoSync();
+            return await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -29,6 +29,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Atividades
       CancellationToken cancellationToken) =>
       await findQuery.Execute(new ObterPaginaPeloPai<IdentidadeTipoAtividade>(
         new IdentidadeTipoAtividade(request.IdentidadeTipoAtividade),
-        request.NumeroPagina, request.TamanhoPagina), cancellationToken).NoSync();
+        request.NumeroPagina, request.TamanhoPagina), cancellationToken).ConfigureAwait(false);
   }
 }

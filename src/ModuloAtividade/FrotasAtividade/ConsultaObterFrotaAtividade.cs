@@ -19,7 +19,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.FrotasAtiv
 
         public async Task<FrotaAtividade> Handle(ObterFrotaAtividade request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeFrotaAtividade(request.Frota, request.Atividade), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeFrotaAtividade(request.Frota, request.Atividade), cancellationToken).ConfigureAwait(false);
         }
     }
 }

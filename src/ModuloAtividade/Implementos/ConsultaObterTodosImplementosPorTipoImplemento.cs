@@ -27,6 +27,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Implemento
                     await findQuery.Execute(new ObterPaginaPeloPai<IdentidadeTipoImplemento>(
                         new IdentidadeTipoImplemento(request.IdentidadeTipoImplemento),
                         request.NumeroPagina,
-                        request.TamanhoPagina), cancellationToken).NoSync();
+                        request.TamanhoPagina), cancellationToken).ConfigureAwait(false);
     }
 }

@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Implemento
 
         public async Task<ImplementoOperacao> Handle(ObterImplementoOperacao request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeImplementoOperacao(request.Implemento, request.Operacao), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeImplementoOperacao(request.Implemento, request.Operacao), cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -18,6 +18,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Operacoes
         }
 
         public async Task<Operacao> Handle(ObterOperacao request, CancellationToken cancellationToken) =>
-                    await findOneQuery.Execute(new IdentidadeOperacao(request.Identidade), cancellationToken).NoSync();
+                    await findOneQuery.Execute(new IdentidadeOperacao(request.Identidade), cancellationToken).ConfigureAwait(false);
     }
 }

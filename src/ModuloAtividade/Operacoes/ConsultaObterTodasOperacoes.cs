@@ -21,6 +21,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Operacoes
         }
 
         public async Task<PaginaResultado<Operacao>> Handle(ObterTodasOperacoes request, CancellationToken cancellationToken) =>
-                    await findQuery.Execute(request, cancellationToken).NoSync();
+                    await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
     }
 }

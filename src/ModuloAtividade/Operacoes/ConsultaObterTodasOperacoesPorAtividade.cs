@@ -26,6 +26,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Operacoes
                     await findQuery.Execute(new ObterPaginaPeloPai<IdentidadeAtividade>(
                         new IdentidadeAtividade(request.IdentidadeAtividade),
                         request.NumeroPagina,
-                        request.TamanhoPagina), cancellationToken).NoSync();
+                        request.TamanhoPagina), cancellationToken).ConfigureAwait(false);
     }
 }

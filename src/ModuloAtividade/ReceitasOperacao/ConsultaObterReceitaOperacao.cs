@@ -22,6 +22,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.ReceitasOp
             ObterReceitaOperacao request,
             CancellationToken cancellationToken) =>
             await findOneQuery.Execute(new IdentidadeReceitaOperacao(request.Receita, request.Operacao),
-                                       cancellationToken).NoSync();
+                                       cancellationToken).ConfigureAwait(false);
     }
 }

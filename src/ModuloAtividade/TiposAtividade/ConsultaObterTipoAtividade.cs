@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.TiposAtivi
             findOneQuery = findOneFactory.Create();
 
         public async Task<Dados.TipoAtividade> Handle(ObterTipoAtividade request, CancellationToken cancellationToken) =>
-            await findOneQuery.Execute(new IdentidadeTipoAtividade(request.Identidade), cancellationToken).NoSync();
+            await findOneQuery.Execute(new IdentidadeTipoAtividade(request.Identidade), cancellationToken).ConfigureAwait(false);
     }
 }

@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.TiposImple
             findOneQuery = findOneFactory.Create();
 
         public async Task<TipoImplemento> Handle(ObterTipoImplemento request, CancellationToken cancellationToken) =>
-            await findOneQuery.Execute(new IdentidadeTipoImplemento(request.Identidade), cancellationToken).NoSync();
+            await findOneQuery.Execute(new IdentidadeTipoImplemento(request.Identidade), cancellationToken).ConfigureAwait(false);
     }
 }

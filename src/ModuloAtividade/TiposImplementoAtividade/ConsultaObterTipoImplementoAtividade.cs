@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.TiposImple
 
         public async Task<TipoImplementoAtividade> Handle(ObterTipoImplementoAtividade request, CancellationToken cancellationToken)
         {
-            return await this.findOneQuery.Execute(new IdentidadeTipoImplementoAtividade(request.TipoImplemento, request.Atividade), cancellationToken).NoSync();
+            return await this.findOneQuery.Execute(new IdentidadeTipoImplementoAtividade(request.TipoImplemento, request.Atividade), cancellationToken).ConfigureAwait(false);
         }
     }
 }
