@@ -10,19 +10,19 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasCon
         private static readonly string TableAlias = TableAliasing.GetTableAlias("operationalcontract","recipe_operationalcontract");
         
         private readonly OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter;
-        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter;
+        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordemServicoAdapter;
 
-        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter)
+        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordemServicoAdapter)
         {
             this.operacaoAdapter = operacaoAdapter;
-            this.ordermServicoAdapter = ordermServicoAdapter;
+            this.ordemServicoAdapter = ordemServicoAdapter;
         }
 
         public Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
         {
             return new Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional(
                 operacaoAdapter.FromDataReader(reader),
-                ordermServicoAdapter.FromDataReader(reader),
+                ordemServicoAdapter.FromDataReader(reader),
                 reader.GetString(TableAlias, "name"));
         }
     }
