@@ -9,9 +9,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasCon
         private readonly ReceitaReceitaContratoOperacionalDatabaseAdapter receitaAdapter;
         private readonly ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter contratoOperacionalAdapter;
 
-        public ReceitaContratoOperacionalDatabaseAdapter(ReceitaReceitaContratoOperacionalDatabaseAdapter produtoAdapter, ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter contratoOperacionalAdapter)
+        public ReceitaContratoOperacionalDatabaseAdapter(ReceitaReceitaContratoOperacionalDatabaseAdapter receitaAdapter, ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter contratoOperacionalAdapter)
         {
-            receitaAdapter = produtoAdapter;
+            this.receitaAdapter = receitaAdapter;
             this.contratoOperacionalAdapter = contratoOperacionalAdapter;
         }
 
