@@ -24,19 +24,19 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTa
 
         public ContratoTatico FromDataReader(MappedDbDataReader reader)
         {
-            var isOpen = reader.GetBoolean(TableAlias, "isopen") ? StatusContrato.Aberto : StatusContrato.Finalizado;
+            var status = reader.GetBoolean(TableAlias, "isopen") ? StatusContrato.Aberto : StatusContrato.Finalizado;
             var startDateUnix = reader.GetNullableInt64(TableAlias, "startdate");
             var endDateUnix = reader.GetNullableInt64(TableAlias, "enddate");
 
-            var identidadeAtividade = atividadeAdapter.FromDataReader(reader);
-            var identidadeMicroPlanejamento = microPlanejamentoAdapter.FromDataReader(reader);
+            var atividade = atividadeAdapter.FromDataReader(reader);
+            var microPlanejamento = microPlanejamentoAdapter.FromDataReader(reader);
 
             var tacticalContractName = reader.GetString(TableAlias, "name");
             DateTime? startDate = startDateUnix is null ? (DateTime?)null : DateTimeTransform.FromUnixTimeMilliseconds((long)startDateUnix);
             DateTime? endDate = endDateUnix is null ? (DateTime?)null : DateTimeTransform.FromUnixTimeMilliseconds((long)endDateUnix);
 
 
-            return new ContratoTatico(identidadeAtividade, identidadeMicroPlanejamento, tacticalContractName, startDate, endDate, isOpen);
+            return new ContratoTatico(atividade, microPlanejamento, tacticalContractName, startDate, endDate, status);
         }
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeContratoTatico value)

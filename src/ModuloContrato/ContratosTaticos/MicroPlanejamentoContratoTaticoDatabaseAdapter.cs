@@ -17,12 +17,12 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTa
 
         public MicroPlanejamentoContratoTatico FromDataReader(MappedDbDataReader reader)
         {
-            var identidadePlanejamento = planejamentoAdapter.FromDataReader(reader);
+            var planejamento = planejamentoAdapter.FromDataReader(reader);
             var microPlanejamento = reader.GetInt32(TableAlias, "idmicroplanning");
             var name = reader.GetString(TableAlias, "name");
 
 
-            return new MicroPlanejamentoContratoTatico(identidadePlanejamento, microPlanejamento, name);
+            return new MicroPlanejamentoContratoTatico(planejamento, microPlanejamento, name);
         }
     }
 }
