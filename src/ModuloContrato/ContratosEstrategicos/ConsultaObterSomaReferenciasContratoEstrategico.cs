@@ -13,10 +13,8 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosEs
         public Task<SomaReferenciasContratoEstrategico> Handle(ObterSomaReferenciasContratoEstrategico request,
             CancellationToken cancellationToken)
         {
-            var somaReferenciasContratoEstrategico = new SomaReferenciasContratoEstrategico(
-                request.IdentidadePlanejamento, request.IdentidadeTipoAtividade);
-
-            return Task.FromResult(somaReferenciasContratoEstrategico);
+            return Task.FromResult(new SomaReferenciasContratoEstrategico(
+                request.IdentidadePlanejamento, request.IdentidadeTipoAtividade));
         }
     }
 }
