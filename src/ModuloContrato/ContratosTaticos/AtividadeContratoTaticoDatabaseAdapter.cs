@@ -1,3 +1,4 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas.Dados;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas;
 using Solribex.Infrastructure.Database.DataTransfer;
@@ -6,7 +7,7 @@ using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Atividades;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTaticos
 {
-    internal sealed class AtividadeContratoTaticoDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados.AtividadeContratoTatico>
+    internal sealed class AtividadeContratoTaticoDatabaseAdapter : DatabaseToObjectAdapter<AtividadeContratoTatico>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("activity",
                                                                                 "tacticalcontract");
@@ -18,9 +19,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTa
             this.tipoAtividadeAdapter = tipoAtividadeAdapter;
         }
 
-        public Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados.AtividadeContratoTatico FromDataReader(MappedDbDataReader reader)
+        public AtividadeContratoTatico FromDataReader(MappedDbDataReader reader)
         {
-            return new Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados.AtividadeContratoTatico(
+            return new AtividadeContratoTatico(
                 tipoAtividadeAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, 
                                 "idactivity"),

@@ -10,7 +10,7 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTati
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTaticos
 {
-    internal sealed class ConsultaContarNumeroContratosTaticos : QueryHandler<Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.ContarNumeroContratosTaticos, long>
+    internal sealed class ConsultaContarNumeroContratosTaticos : QueryHandler<ContarNumeroContratosTaticos, long>
     {
         private readonly RepositoryQuery<Void, long> countQuery;
 

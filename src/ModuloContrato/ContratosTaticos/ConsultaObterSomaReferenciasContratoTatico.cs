@@ -1,3 +1,4 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados;
 using Solribex.Domain.Application.Messaging;
 using System.Threading;
@@ -5,9 +6,9 @@ using System.Threading.Tasks;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTaticos
 {
-    internal sealed class ConsultaObterSomaReferenciasContratoTatico : QueryHandler<Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.ObterSomaReferenciasContratoTatico, SomaReferenciasContratoTatico>
+    internal sealed class ConsultaObterSomaReferenciasContratoTatico : QueryHandler<ObterSomaReferenciasContratoTatico, SomaReferenciasContratoTatico>
     {
-        public Task<SomaReferenciasContratoTatico> Handle(Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.ObterSomaReferenciasContratoTatico request, CancellationToken cancellationToken)
+        public Task<SomaReferenciasContratoTatico> Handle(ObterSomaReferenciasContratoTatico request, CancellationToken cancellationToken)
         {
             return Task.FromResult(new SomaReferenciasContratoTatico(request.IdentidadeMicroPlanejamento, request.IdentidadeAtividade));
         }

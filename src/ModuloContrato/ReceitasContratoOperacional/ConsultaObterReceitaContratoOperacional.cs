@@ -9,17 +9,17 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContr
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    internal sealed class ConsultaObterReceitaContratoOperacional : QueryHandler<ObterReceitaContratoOperacional, Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional>
+    internal sealed class ConsultaObterReceitaContratoOperacional : QueryHandler<ObterReceitaContratoOperacional, ReceitaContratoOperacional>
     {
-        private readonly RepositoryQuery<IdentidadeReceitaContratoOperacional, Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional> findOneQuery;
+        private readonly RepositoryQuery<IdentidadeReceitaContratoOperacional, ReceitaContratoOperacional> findOneQuery;
 
 
-        public ConsultaObterReceitaContratoOperacional(FindOneJoinedFactory<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional, IdentidadeReceitaContratoOperacional> findOneFactory)
+        public ConsultaObterReceitaContratoOperacional(FindOneJoinedFactory<ReceitaContratoOperacional, IdentidadeReceitaContratoOperacional> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }
 
-        public async Task<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional> Handle(ObterReceitaContratoOperacional request, CancellationToken cancellationToken)
+        public async Task<ReceitaContratoOperacional> Handle(ObterReceitaContratoOperacional request, CancellationToken cancellationToken)
         {
             return await findOneQuery.Execute(new IdentidadeReceitaContratoOperacional(request.IdentidadeReceita, request.IdentidadeOrdemServico, request.IdentidadeOperacao), cancellationToken).NoSync();
         }

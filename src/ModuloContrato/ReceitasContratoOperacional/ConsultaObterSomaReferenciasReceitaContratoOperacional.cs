@@ -1,3 +1,4 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados;
 using Solribex.Domain.Application.Messaging;
 using System.Threading;
@@ -5,9 +6,9 @@ using System.Threading.Tasks;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    internal sealed class ConsultaObterSomaReferenciasReceitaContratoOperacional : QueryHandler<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.ObterSomaReferenciasReceitaContratoOperacional, SomaReferenciasReceitaContratoOperacional>
+    internal sealed class ConsultaObterSomaReferenciasReceitaContratoOperacional : QueryHandler<ObterSomaReferenciasReceitaContratoOperacional, SomaReferenciasReceitaContratoOperacional>
     {
-        public Task<SomaReferenciasReceitaContratoOperacional> Handle(Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.ObterSomaReferenciasReceitaContratoOperacional request, CancellationToken cancellationToken)
+        public Task<SomaReferenciasReceitaContratoOperacional> Handle(ObterSomaReferenciasReceitaContratoOperacional request, CancellationToken cancellationToken)
         {
             return Task.FromResult(new SomaReferenciasReceitaContratoOperacional(request.IdentidadeReceita, request.IdentidadeOrdemServico, request.IdentidadeOperacao));
         }

@@ -1,3 +1,4 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Dominio.Infraestrutura.BancoDados;
@@ -9,16 +10,16 @@ using System.Threading.Tasks;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    internal sealed class ConsultaObterTodasReceitasContratoOperacional : QueryHandler<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.ObterTodasReceitasContratoOperacional, PaginaResultado<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional>>
+    internal sealed class ConsultaObterTodasReceitasContratoOperacional : QueryHandler<ObterTodasReceitasContratoOperacional, PaginaResultado<ReceitaContratoOperacional>>
     {        
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional>> findReceitaContratoOperacionalQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<ReceitaContratoOperacional>> findReceitaContratoOperacionalQuery;
 
-        public ConsultaObterTodasReceitasContratoOperacional(FindAllJoinedFactory<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional> findAllReceitaContratoOperacionalFactory)
+        public ConsultaObterTodasReceitasContratoOperacional(FindAllJoinedFactory<ReceitaContratoOperacional> findAllReceitaContratoOperacionalFactory)
         {            
             this.findReceitaContratoOperacionalQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllReceitaContratoOperacionalFactory.Create());
         }
 
-        public Task<PaginaResultado<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional>> Handle(Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.ObterTodasReceitasContratoOperacional request, CancellationToken cancellationToken)
+        public Task<PaginaResultado<ReceitaContratoOperacional>> Handle(ObterTodasReceitasContratoOperacional request, CancellationToken cancellationToken)
         {            
             return findReceitaContratoOperacionalQuery.Execute(request, cancellationToken);
         }

@@ -5,7 +5,7 @@ using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    internal sealed class ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional>
+    internal sealed class ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<ContratoOperacionalReceitaContratoOperacional>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("operationalcontract","recipe_operationalcontract");
         
@@ -18,9 +18,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasCon
             this.ordemServicoAdapter = ordemServicoAdapter;
         }
 
-        public Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
+        public ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
         {
-            return new Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional(
+            return new ContratoOperacionalReceitaContratoOperacional(
                 operacaoAdapter.FromDataReader(reader),
                 ordemServicoAdapter.FromDataReader(reader),
                 reader.GetString(TableAlias, "name"));

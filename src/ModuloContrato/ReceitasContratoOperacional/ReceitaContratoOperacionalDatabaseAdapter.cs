@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    internal sealed class ReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional>, ObjectToDatabaseAdapter<IdentidadeReceitaContratoOperacional>
+    internal sealed class ReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<ReceitaContratoOperacional>, ObjectToDatabaseAdapter<IdentidadeReceitaContratoOperacional>
     {
         private readonly ReceitaReceitaContratoOperacionalDatabaseAdapter receitaAdapter;
         private readonly ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter contratoOperacionalAdapter;
@@ -15,9 +15,9 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasCon
             this.contratoOperacionalAdapter = contratoOperacionalAdapter;
         }
 
-        public Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
+        public ReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
         {
-            return new Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaContratoOperacional(
+            return new ReceitaContratoOperacional(
                 receitaAdapter.FromDataReader(reader),
                 contratoOperacionalAdapter.FromDataReader(reader),
                 reader.GetNullableInt16("recipe_operationalcontract", "controlling_number"),

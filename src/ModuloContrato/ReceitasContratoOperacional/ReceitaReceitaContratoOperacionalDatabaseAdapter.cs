@@ -4,14 +4,14 @@ using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    public sealed class ReceitaReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaReceitaContratoOperacional>
+    public sealed class ReceitaReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<ReceitaReceitaContratoOperacional>
     {
         static readonly string TableAlias = TableAliasing.GetTableAlias("recipe", 
                                                                         "recipe_operationalcontract");
 
-        public Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
+        public ReceitaReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
         {
-            return new Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ReceitaReceitaContratoOperacional(
+            return new ReceitaReceitaContratoOperacional(
                     reader.GetInt32(TableAlias
 
                     ,"idrecipe"),
