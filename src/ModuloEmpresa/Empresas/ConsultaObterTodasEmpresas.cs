@@ -12,12 +12,12 @@ using Dados = Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empres
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas
 {
-    internal sealed class ConsultaObterTodasEmpresas : QueryHandler<ObterTodasEmpresas, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<Dados.Empresa>>
+    internal sealed class ConsultaObterTodasEmpresas : QueryHandler<ObterTodasEmpresas, PaginaResultado<Dados.Empresa>>
     {
-        private readonly RepositoryQuery<global::Solribex.Dominio.Aplicacao.Consulta.ObterPagina, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<Dados.Empresa>> findQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Dados.Empresa>> findQuery;
 
         public ConsultaObterTodasEmpresas(FindAllFactory<Dados.Empresa> findFactory) => findQuery = AdaptadorPaginacao.ConverteParaPaginacao(findFactory.Create());
 
-        public async Task<global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<Dados.Empresa>> Handle(ObterTodasEmpresas request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).NoSync();
+        public async Task<PaginaResultado<Dados.Empresa>> Handle(ObterTodasEmpresas request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).NoSync();
     }
 }

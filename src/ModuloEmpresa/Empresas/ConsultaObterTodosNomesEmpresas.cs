@@ -10,12 +10,12 @@ using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas
 {
-    internal sealed class ConsultaObterTodosNomesEmpresas : QueryHandler<ObterTodosNomesEmpresas, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<NomeEmpresa>>
+    internal sealed class ConsultaObterTodosNomesEmpresas : QueryHandler<ObterTodosNomesEmpresas, PaginaResultado<NomeEmpresa>>
     {
-        private readonly RepositoryQuery<global::Solribex.Dominio.Aplicacao.Consulta.ObterPagina, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<NomeEmpresa>> findNamesQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<NomeEmpresa>> findNamesQuery;
 
         public ConsultaObterTodosNomesEmpresas(FindAllNamesFactory<NomeEmpresa> findAllNamesFactory) => findNamesQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllNamesFactory.Create());
 
-        public Task<global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<NomeEmpresa>> Handle(ObterTodosNomesEmpresas request, CancellationToken cancellationToken) => findNamesQuery.Execute(request, cancellationToken);
+        public Task<PaginaResultado<NomeEmpresa>> Handle(ObterTodosNomesEmpresas request, CancellationToken cancellationToken) => findNamesQuery.Execute(request, cancellationToken);
     }
 }

@@ -12,12 +12,12 @@ using Dados = Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Frente
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.FrentesTrabalho
 {
-    internal sealed class ConsultaObterTodasFrentesTrabalho : QueryHandler<ObterTodasFrentesTrabalho, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<Dados.FrenteTrabalho>>
+    internal sealed class ConsultaObterTodasFrentesTrabalho : QueryHandler<ObterTodasFrentesTrabalho, PaginaResultado<Dados.FrenteTrabalho>>
     {
-        private readonly RepositoryQuery<global::Solribex.Dominio.Aplicacao.Consulta.ObterPagina, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<Dados.FrenteTrabalho>> findQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<Dados.FrenteTrabalho>> findQuery;
 
         public ConsultaObterTodasFrentesTrabalho(FindAllFactory<Dados.FrenteTrabalho> findFactory) => findQuery = AdaptadorPaginacao.ConverteParaPaginacao(findFactory.Create());
 
-        public async Task<global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<Dados.FrenteTrabalho>> Handle(ObterTodasFrentesTrabalho request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).NoSync();
+        public async Task<PaginaResultado<Dados.FrenteTrabalho>> Handle(ObterTodasFrentesTrabalho request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).NoSync();
     }
 }

@@ -11,12 +11,12 @@ using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.FrentesTrabalho
 {
     internal sealed class ConsultaObterTodosNomesFrentesTrabalho : QueryHandler<ObterTodosNomesFrentesTrabalho,
-        global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<NomeFrenteTrabalho>>
+        PaginaResultado<NomeFrenteTrabalho>>
     {
-        private readonly RepositoryQuery<global::Solribex.Dominio.Aplicacao.Consulta.ObterPagina, global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<NomeFrenteTrabalho>> findNamesQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<NomeFrenteTrabalho>> findNamesQuery;
 
         public ConsultaObterTodosNomesFrentesTrabalho(FindAllNamesFactory<NomeFrenteTrabalho> findAllNamesFactory) => findNamesQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllNamesFactory.Create());
 
-        public Task<global::Solribex.Dominio.Aplicacao.Consulta.PaginaResultado<NomeFrenteTrabalho>> Handle(ObterTodosNomesFrentesTrabalho request, CancellationToken cancellationToken) => findNamesQuery.Execute(request, cancellationToken);
+        public Task<PaginaResultado<NomeFrenteTrabalho>> Handle(ObterTodosNomesFrentesTrabalho request, CancellationToken cancellationToken) => findNamesQuery.Execute(request, cancellationToken);
     }
 }
