@@ -7,7 +7,6 @@ using Solribex.Domain.Application.Messaging;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using static _ThreadingExtensions;
 using Dados = Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas.Dados;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas
