@@ -28,5 +28,5 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.FrentesTraba
         {
             yield return new DbParameterDefinition("idworkfront", value.Valor);
         }
-};
+    }
 }
