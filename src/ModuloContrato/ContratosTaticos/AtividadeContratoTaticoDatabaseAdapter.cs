@@ -1,6 +1,4 @@
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosTaticos.Dados;
-using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas.Dados;
-using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Sql;
 using Solribex.Capacidade.Dominio.Campo.Consultas.ModuloAtividade.Atividades;
