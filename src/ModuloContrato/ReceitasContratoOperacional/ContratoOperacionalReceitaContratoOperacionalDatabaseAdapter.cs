@@ -5,24 +5,24 @@ using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasContratoOperacional
 {
-    internal sealed class ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional>
+    internal sealed class ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter : DatabaseToObjectAdapter<ContratoOperacionalReceitaContratoOperacional>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("operationalcontract","recipe_operationalcontract");
         
         private readonly OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter;
-        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter;
+        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordemServicoAdapter;
 
-        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter)
+        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordemServicoAdapter)
         {
             this.operacaoAdapter = operacaoAdapter;
-            this.ordermServicoAdapter = ordermServicoAdapter;
+            this.ordemServicoAdapter = ordemServicoAdapter;
         }
 
-        public Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
+        public ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
         {
-            return new Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados.ContratoOperacionalReceitaContratoOperacional(
+            return new ContratoOperacionalReceitaContratoOperacional(
                 operacaoAdapter.FromDataReader(reader),
-                ordermServicoAdapter.FromDataReader(reader),
+                ordemServicoAdapter.FromDataReader(reader),
                 reader.GetString(TableAlias, "name"));
         }
     }
