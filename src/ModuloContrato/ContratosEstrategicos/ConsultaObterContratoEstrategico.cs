@@ -32,7 +32,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosEs
                         request.IdentidadeTipoAtividade),
                     dbCommandProvider: null,
                     cancellationToken
-                ).NoSync();
+                ).ConfigureAwait(false);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosOp
             return await findOneQuery.Execute(new IdentidadeContratoOperacional(
                 ordemServico: request.IdentidadeOrdemServico,
                 operacao: request.IdentidadeOperacao),
-                cancellationToken: cancellationToken).NoSync();
+                cancellationToken: cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosOp
                 identidadeTaticoParent: new IdentidadeContratoTatico(request.IdentidadeMicroPlanejamento, request.IdentidadeAtividade),
                 numeroPagina: request.NumeroPagina,
                 tamanhoPagina: request.TamanhoPagina),
-                cancellationToken).NoSync();
+                cancellationToken).ConfigureAwait(false);
         }
     }
 }

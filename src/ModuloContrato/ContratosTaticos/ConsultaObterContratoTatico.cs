@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTa
 
         public async Task<ContratoTatico> Handle(ObterContratoTatico request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeContratoTatico(request.IdentidadeMicroPlanejamento, request.IdentidadeAtividade), cancellationToken: cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeContratoTatico(request.IdentidadeMicroPlanejamento, request.IdentidadeAtividade), cancellationToken: cancellationToken).ConfigureAwait(false);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ContratosTa
                 identidadeTaticoParent: new IdentidadeContratoEstrategico(request.IdentidadePlanejamento, request.IdentidadeTipoAtividade),
                 numeroPagina: request.NumeroPagina,
                 tamanhoPagina: request.TamanhoPagina),
-                cancellationToken).NoSync();
+                cancellationToken).ConfigureAwait(false);
         }
     }
 }

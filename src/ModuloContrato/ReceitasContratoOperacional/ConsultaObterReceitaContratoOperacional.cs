@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloContrato.ReceitasCon
 
         public async Task<ReceitaContratoOperacional> Handle(ObterReceitaContratoOperacional request, CancellationToken cancellationToken)
         {
-            return await findOneQuery.Execute(new IdentidadeReceitaContratoOperacional(request.IdentidadeReceita, request.IdentidadeOrdemServico, request.IdentidadeOperacao), cancellationToken).NoSync();
+            return await findOneQuery.Execute(new IdentidadeReceitaContratoOperacional(request.IdentidadeReceita, request.IdentidadeOrdemServico, request.IdentidadeOperacao), cancellationToken).ConfigureAwait(false);
         }
     }
 }

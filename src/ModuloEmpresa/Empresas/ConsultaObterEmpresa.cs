@@ -16,6 +16,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas
 
         public ConsultaObterEmpresa(FindOneFactory<Dados.Empresa, IdentidadeEmpresa> findOneFactory) => findOneQuery = findOneFactory.Create();
 
-        public async Task<Dados.Empresa> Handle(ObterEmpresa request, CancellationToken cancellationToken) => await findOneQuery.Execute(new IdentidadeEmpresa(request.Identidade), cancellationToken).NoSync();
+        public async Task<Dados.Empresa> Handle(ObterEmpresa request, CancellationToken cancellationToken) => await findOneQuery.Execute(new IdentidadeEmpresa(request.Identidade), cancellationToken).ConfigureAwait(false);
     }
 }

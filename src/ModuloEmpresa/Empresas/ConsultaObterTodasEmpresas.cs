@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.Empresas
 
         public ConsultaObterTodasEmpresas(FindAllFactory<Dados.Empresa> findFactory) => findQuery = AdaptadorPaginacao.ConverteParaPaginacao(findFactory.Create());
 
-        public async Task<PaginaResultado<Dados.Empresa>> Handle(ObterTodasEmpresas request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).NoSync();
+        public async Task<PaginaResultado<Dados.Empresa>> Handle(ObterTodasEmpresas request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
     }
 }

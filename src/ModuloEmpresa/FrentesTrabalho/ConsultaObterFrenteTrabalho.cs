@@ -16,6 +16,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.FrentesTraba
 
         public ConsultaObterFrenteTrabalho(FindOneFactory<Dados.FrenteTrabalho, IdentidadeFrenteTrabalho> findOneFactory) => findOneQuery = findOneFactory.Create();
 
-        public async Task<Dados.FrenteTrabalho> Handle(ObterFrenteTrabalho request, CancellationToken cancellationToken) => await findOneQuery.Execute(new IdentidadeFrenteTrabalho(request.Identidade), cancellationToken).NoSync();
+        public async Task<Dados.FrenteTrabalho> Handle(ObterFrenteTrabalho request, CancellationToken cancellationToken) => await findOneQuery.Execute(new IdentidadeFrenteTrabalho(request.Identidade), cancellationToken).ConfigureAwait(false);
     }
 }

@@ -17,6 +17,6 @@ namespace Solribex.Capacidade.Dominio.Campo.Consultas.ModuloEmpresa.FrentesTraba
 
         public ConsultaObterTodasFrentesTrabalho(FindAllFactory<Dados.FrenteTrabalho> findFactory) => findQuery = AdaptadorPaginacao.ConverteParaPaginacao(findFactory.Create());
 
-        public async Task<PaginaResultado<Dados.FrenteTrabalho>> Handle(ObterTodasFrentesTrabalho request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).NoSync();
+        public async Task<PaginaResultado<Dados.FrenteTrabalho>> Handle(ObterTodasFrentesTrabalho request, CancellationToken cancellationToken) => await findQuery.Execute(request, cancellationToken).ConfigureAwait(false);
     }
 }
